@@ -1,0 +1,570 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraTab;
+
+namespace alnoTra
+{
+    public partial class MainForm : XtraForm
+    {
+        private void btCOKsmsgonder_Click(object sender, EventArgs e)
+        {
+            if (Convert.ToInt64(sms.KalanSms) < rtCOKnumaralar.Lines.Count())
+            {
+                islem.HataGoster("Bakiyeniz yeterli değil!");
+            }
+            else
+            {
+                hataver.ClearErrors();
+                if (string.IsNullOrEmpty(rtCOKmesaj.Text))
+                {
+                    hataver.SetError(rtCOKmesaj, "Mesajınız boş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                }
+                else if (rtCOKnumaralar.Lines.Count() < 2 || rtCOKnumaralar.Text.Length < 20)
+                {
+                    hataver.SetError(rtCOKnumaralar, "Alt alta en az 2 kişiye göndermeniz gerekiyor!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                }
+                else if (cbCOKorginator.SelectedIndex < 0)
+                {
+                    hataver.SetError(cbCOKorginator, "Orjinatör Seçiniz!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                }
+                else
+                {
+                    int smsadeti = 0;
+                    rtCOKmesaj.Text = islem.MesajDuzelt(rtCOKmesaj.Text);
+                    rtCOKmesaj_TextChanged(e, e);
+                    StringBuilder numaralar = new StringBuilder();
+                    using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                    {
+                        if (splashScreenManager.IsSplashFormVisible)
+                            splashScreenManager.CloseWaitForm();
+                        splashScreenManager.ShowWaitForm();
+                        try
+                        {
+                            string[] satirlar = rtCOKnumaralar.Text.Split("\r\n".ToArray(), StringSplitOptions.RemoveEmptyEntries);
+                            var result = satirlar.Distinct();
+                            rtCOKnumaralar.Text = "";
+                            string sonuc;
+                            string[] strArrays = result as string[] ?? result.ToArray();
+                            smsadeti = 0;
+                            foreach (var item in strArrays)
+                            {
+                                if (islem.numaravalidmi(item, out sonuc))
+                                {
+                                    numaralar.Append(sonuc + ",");
+                                    smsadeti++;
+                                }
+                            }
+                            if (smsadeti < 1)
+                            {
+                                hataver.SetError(rtCOKnumaralar, "Cep Telefonu formatı yanlış!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                                return;
+                            }
+                            rtCOKnumaralar.Text = numaralar.ToString().Replace(",","\n");
+                        }
+                        catch (Exception ex)
+                        {
+                            islem.HataGoster(ex.Message);
+                        }
+                        splashScreenManager.CloseWaitForm();
+                    }
+                    sms.ClearVariables();
+                    sms.Gonderen = cbCOKorginator.Text;
+                    sms.Tur = (cbCOKturkce.Checked ? "Turkce" : "Normal");
+                    sms.Zaman = (cbCOKileritarih.Checked ? dtpCOKtarih.Text : "Hemen");
+                    var numaraasim = cbCOKzamanasim.Text;
+                    var gsaat = Convert.ToInt16(numaraasim.Split(' ')[0]);
+                    sms.Zamanasimi = (cbCOKileritarih.Checked ? Convert.ToDateTime(dtpCOKtarih.Text).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss"));
+                    string mesaj = "";
+                    mesaj += "Numara Adeti : '" + smsadeti + "'\n\n";
+                    mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
+                    mesaj += "Mesaj : " + rtCOKmesaj.Text + "\n\n";
+                    var temp = LCOKsmsadeti.Text.Split('-')[0].Trim();
+                    temp = temp.Split(':')[1].Trim();
+                    mesaj += "Mesaj Boyu : '" + LCOKsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * smsadeti) + " SMS'\n\n";
+                    mesaj += "Gönderim Şekli : 'Çok Numaraya SMS - " + sms.Tur + "'\n\n";
+                    mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
+                    mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
+                    mesaj += "SMS Gönderimi Başlasın mı?";
+                    if (islem.SoruSor(mesaj))
+                    {
+                        using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                        {
+                            if (splashScreenManager.IsSplashFormVisible)
+                                splashScreenManager.CloseWaitForm();
+                            splashScreenManager.ShowWaitForm();
+                            try
+                            {
+                                sms.Zaman = sms.Zaman.Replace("Hemen", "");
+                                sms.Mesaj= islem.KodaCevir(rtCOKmesaj.Text);
+                                CevapCozumle(sms.Gonder1N(numaralar.ToString()));
+                                barCokNumaraGonder.PerformClick();
+                            }
+                            catch (Exception ex)
+                            {
+                                islem.HataGoster(ex.Message);
+                            }
+                            splashScreenManager.CloseWaitForm();
+                        }
+                    }
+                }
+            }
+        }
+        private void rtCOKmesaj_TextChanged(object sender, EventArgs e)
+        {
+            LCOKsmsadeti.Text = islem.mesajhesapla(rtCOKmesaj.Text, cbCOKturkce.Checked);
+        }
+        private void rtTEKmesaj_TextChanged(object sender, EventArgs e)
+        {
+            LTEKsmsadeti.Text = islem.mesajhesapla(rtTEKmesaj.Text, cbTEKturkce.Checked);
+        }
+        private void barGrubaGonder_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            hataver.ClearErrors();
+            rtGSMSmesaj.Text = "";
+            cbGSMSgruplar.SelectedIndex = -1;
+            dgvGSMSkayitlar.DataSource = null;
+            gridGSMSkayitlar.PopulateColumns();
+            dgvGSMSsecilenler.Rows.Clear();
+            cbGSMSorginator.SelectedIndex = -1;
+            cbGSMSturkce.Checked = false;
+            cbGSMSileritarih.Checked = false;
+            dtpGSMStarih.EditValue = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            btGSMStumunusec.Enabled = false;
+            tabControl.SelectedTabPage = tbGrubaGonder;
+        }
+        private void barExceldenGonder_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            hataver.ClearErrors();
+            rtESMSmesaj.Text = "";
+            cbESMSnumarasutunu.Properties.Items.Clear();
+            cbESMSnumarasutunu.SelectedIndex = -1;
+            dgvESMSveriler.DataSource = null;
+            gridViewExcelSms.PopulateColumns();
+            cbESMSorginator.SelectedIndex = -1;
+            cbESMSturkce.Checked = false;
+            cbESMSileritarih.Checked = false;
+            dtpESMStarih.EditValue = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            tabControl.SelectedTabPage = tbExceldenGonder;
+        }
+        private void barKullaniciBilgileri_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            EnabledFalse();
+            islem.BilgiGoster(sms.KullaniciBilgi(sms.Kno, sms.Kulad, sms.Sifre).Replace("<br>", ""));
+            butoneneabled.Start();
+        }
+        private void barAnaSayfa_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            tabControl.SelectedTabPage = tbAnasayfa;
+        }
+        private void btESMSgozat_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog ofd = new OpenFileDialog())
+            {
+                ofd.Filter = " (*.xls)|*.xls|(*.xlsx)|*.xlsx";
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    using (exceliceriksms exceliceriksmsForm = new exceliceriksms(this))
+                    {
+                        using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                        {
+                            if (splashScreenManager.IsSplashFormVisible)
+                                splashScreenManager.CloseWaitForm();
+                            splashScreenManager.ShowWaitForm();
+                            string dosyaadi = ofd.FileName;
+                            string uzanti = Path.GetExtension(dosyaadi);
+                            exceliceriksmsForm.dosyaadi = dosyaadi;
+                            exceliceriksmsForm.uzanti = uzanti;
+                            exceliceriksmsForm.dosya(dosyaadi, uzanti);
+                            exceliceriksmsForm.ShowDialog();
+                            splashScreenManager.CloseWaitForm();
+                        }
+                    }
+                }
+            }
+        }
+        public void ExceldenSMSGridUpdate()
+        {
+            hitabmn2.ItemClicked -= hitabmn2_ItemClicked;
+            rtESMSmesaj.ContextMenuStrip = hitabmn2;
+            cbESMSnumarasutunu.Properties.Items.Clear();
+            hitabmn2.Items.Clear();
+            btESMSgonder.Enabled = false;
+            cbESMSnumarasutunu.Enabled = false;
+            for (int i = 0; i <= gridViewExcelSms.Columns.Count - 1; i++)
+            {
+                if (gridViewExcelSms.Columns[i].Name.Trim().Substring(3) != "")
+                {
+                    btESMSgonder.Enabled = true;
+                    cbESMSnumarasutunu.Enabled = true;
+                    hitabmn2.Items.Add(gridViewExcelSms.Columns[i].Name.Trim().Substring(3), Properties.Resources.Excel_icon);
+                    cbESMSnumarasutunu.Properties.Items.Add(gridViewExcelSms.Columns[i].Name.Trim().Substring(3));
+                }
+            }
+            hitabmn2.ItemClicked += hitabmn2_ItemClicked;
+        }
+        private void hitabmn2_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            rtESMSmesaj.SelectedText = "[" + e.ClickedItem.Text.Trim() + "]";
+        }
+        private void rtESMSmesaj_TextChanged(object sender, EventArgs e)
+        {
+            LESMSsmsadeti.Text = dgvESMSveriler != null ? islem.mesajhesapla(rtESMSmesaj.Text, cbESMSturkce.Checked) : "-";
+        }
+        private static bool ExcelGonderimSutunuVarmi(ComboBoxEdit cb, string rt)
+        {
+            return cb.Properties.Items.Cast<string>().Any(rt.Contains);
+        }
+        private void btESMSgonder_Click(object sender, EventArgs e)
+        {
+            if (Convert.ToInt64(sms.KalanSms) < gridViewExcelSms.RowCount)
+            {
+                islem.HataGoster("Bakiyeniz yeterli değil!");
+            }
+            else
+            {
+                if (gridViewExcelSms.RowCount < 1)
+                {
+                    islem.HataGoster("Excel Sayfası seçilmemiş!");
+                }
+                else
+                {
+                    hataver.ClearErrors();
+                    if (string.IsNullOrEmpty(rtESMSmesaj.Text))
+                    {
+                        hataver.SetError(rtESMSmesaj, "Mesajınız boş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    }
+                    else if (cbESMSnumarasutunu.SelectedIndex < 0)
+                    {
+                        hataver.SetError(cbESMSnumarasutunu, "Numara sütunu seçilmemiş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    }
+                    else if (cbESMSorginator.SelectedIndex < 0)
+                    {
+                        hataver.SetError(cbESMSorginator, "Orjinatör Seçiniz!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    }
+                    else
+                    {
+                        sms.ClearVariables();
+                        sms.Gonderen = cbESMSorginator.Text;
+                        sms.Tur = (cbESMSturkce.Checked ? "Turkce" : "Normal");
+                        sms.Zaman = (cbESMSileritarih.Checked ? dtpESMStarih.Text : "Hemen");
+                        var numaraasim = cbESMSzamanasim.Text;
+                        var gsaat = Convert.ToInt16(numaraasim.Split(' ')[0]);
+                        sms.Zamanasimi = (cbESMSileritarih.Checked ? Convert.ToDateTime(dtpESMStarih.Text).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss"));
+
+                        rtESMSmesaj.Text = islem.MesajDuzelt(rtESMSmesaj.Text);
+                        rtESMSmesaj_TextChanged(e, e);
+                        string mesaj = "";
+                        mesaj += "Numara Adeti : '" + gridViewExcelSms.RowCount + "'\n\n";
+                        mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
+                        mesaj += "Mesaj : " + rtESMSmesaj.Text + "\n\n";
+                        var temp = LESMSsmsadeti.Text.Split('-')[0].Trim();
+                        temp = temp.Split(':')[1].Trim();
+                        mesaj += "Mesaj Boyu : '" + LESMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * gridViewExcelSms.RowCount) + " SMS'\n\n";
+                        mesaj += "Gönderim Şekli : 'Excelden SMS - " + sms.Tur + "'\n\n";
+                        mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
+                        mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
+                        mesaj += "SMS Gönderimi Başlasın mı?";
+                        if (islem.SoruSor(mesaj))
+                        {
+                            sms.Zaman = sms.Zaman.Replace("Hemen", "");
+                            bool bilgivarmi = ExcelGonderimSutunuVarmi(cbESMSnumarasutunu, rtESMSmesaj.Text);
+                            using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                            {
+                                if (splashScreenManager.IsSplashFormVisible)
+                                    splashScreenManager.CloseWaitForm();
+                                splashScreenManager.ShowWaitForm();
+                                try
+                                {
+                                    string mesaj03 = islem.KodaCevir(rtESMSmesaj.Text);
+                                    string cbeskcellvalue = cbESMSnumarasutunu.Text;
+                                    int numaraadeti = 0;
+                                    if (bilgivarmi)
+                                    {
+                                        string gelensonuc = "";
+                                        string sonuc_ = string.Empty;
+                                        StringBuilder stb = new StringBuilder();
+                                        for (int i2 = 0; i2 < gridViewExcelSms.DataRowCount; i2++)
+                                        {
+                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, cbeskcellvalue).ToString(), out sonuc_))
+                                            {
+                                                StringBuilder stringbuoz = new StringBuilder(mesaj03);
+                                                foreach (string item in cbESMSnumarasutunu.Properties.Items)
+                                                {
+                                                    stringbuoz.Replace("[" + item + "]", gridViewExcelSms.GetRowCellValue(i2, item).ToString());
+                                                }
+                                                stb.Append("<telmesaj><tel>" + sonuc_ + "</tel><mesaj>" + islem.KodaCevir(islem.MesajDuzelt(stringbuoz.ToString())) + "</mesaj><telmesaj>");
+                                                numaraadeti++;
+                                            }
+                                            if (numaraadeti % 10000 == 0 && numaraadeti > 0)
+                                            {
+                                                string tempesmssonuc = sms.GonderNN(stb.ToString());
+                                                stb.Clear();
+                                                gelensonuc = gelensonuc + "|" + tempesmssonuc;
+                                                numaraadeti = 0;
+                                            }
+                                        }
+                                        if (stb.Length > 0)
+                                        {
+                                            string tempesmssonuc = sms.GonderNN(stb.ToString());
+                                            stb.Clear();
+                                            gelensonuc = gelensonuc + "|" + tempesmssonuc;
+                                        }
+                                        if (gelensonuc.Length > 0)
+                                        {
+                                            CevapsCozumle(gelensonuc);
+                                            barExceldenGonder.PerformClick();
+                                        }
+                                    }
+                                    else
+                                    {
+                                        string sonuc_ = string.Empty;
+                                        StringBuilder gonderimnum = new StringBuilder();
+                                        for (int i2 = 0; i2 < gridViewExcelSms.DataRowCount; i2++)
+                                        {
+                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, cbeskcellvalue).ToString(), out sonuc_))
+                                            {
+                                                gonderimnum.Append(sonuc_ + ",");
+                                                numaraadeti++;
+                                            }
+                                        }
+                                        if (numaraadeti > 0)
+                                        {
+                                            sms.Mesaj = mesaj03;
+                                            CevapCozumle(sms.Gonder1N(gonderimnum.ToString()));
+                                            barExceldenGonder.PerformClick();
+                                        }
+                                    }
+
+                                }
+                                catch (Exception ex)
+                                {
+                                    islem.HataGoster(ex.Message);
+                                }
+
+                                splashScreenManager.CloseWaitForm();
+                            }
+                            
+                        }
+                    }
+                }
+            }
+        }
+        private void barGrupGoruntule_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            tabControl.SelectedTabPage = tbGrupIslemleri;
+        }
+        private void gridView1_ShownEditor(object sender, EventArgs e)
+        {
+            gridGruplar.ActiveEditor.MouseUp += ActiveEditor_MouseUp;
+        }
+        private void ActiveEditor_MouseUp(object sender, MouseEventArgs e)
+        {
+            using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+            {
+                if (splashScreenManager.IsSplashFormVisible)
+                    splashScreenManager.CloseWaitForm();
+                splashScreenManager.ShowWaitForm();
+                try
+                {
+                    guncelgrup = gridGruplar.GetFocusedRowCellValue("Grup Adı").ToString();
+                    dgGrupDetay.DataSource = islem.select_sorgusu("Select * from gruplar where kullanicino='" + sms.Kno + "' and grupadi='" + guncelgrup.Replace("'", "''") + "'");
+                    CBsecilenleriaktar.Properties.Items.Clear();
+                    for (int i = 0; i < gridGruplar.DataRowCount; i++)
+                    {
+                        if ((string)gridGruplar.GetRowCellValue(i, "Grup Adı") != guncelgrup)
+                        {
+                            CBsecilenleriaktar.Properties.Items.Add(gridGruplar.GetRowCellValue(i, "Grup Adı"));
+                        }
+                    }
+                    foreach (GridColumn item in gridGrupDetay.Columns)
+                    {
+                        string sutunadi = item.Name.Substring(3);
+                        if (sutunadi != "ad" && sutunadi != "soyad" && sutunadi != "numara" && sutunadi != "aciklama")
+                        {
+                            gridGrupDetay.Columns[sutunadi].Visible = false;
+                        }
+                    }
+                }
+                catch
+                {
+                    guncelgrup = "";
+                    CBsecilenleriaktar.Properties.Items.Clear();
+                }
+                splashScreenManager.CloseWaitForm();
+            }
+        }
+        private void BTexceleaktar_Click(object sender, EventArgs e)
+        {
+            if (gridGrupDetay.DataRowCount > 0)
+            {
+                using (SaveFileDialog exceldedosyasıkaydetme = new SaveFileDialog())
+                {
+                    exceldedosyasıkaydetme.Filter = "(*.xls)|*.xls|(*.xlsx)|*.xlsx|(*.rtf)|*.rtf|(*.txt)|*.txt";
+                    if (exceldedosyasıkaydetme.ShowDialog() != DialogResult.Cancel)
+                    {
+                        string saveLocationandName = exceldedosyasıkaydetme.FileName;
+                        FileInfo f = new FileInfo(saveLocationandName);
+                        switch (f.Extension)
+                        {
+                            case ".xls":
+                                gridGrupDetay.ExportToXls(saveLocationandName);
+                                break;
+                            case ".xlsx":
+                                gridGrupDetay.ExportToXlsx(saveLocationandName);
+                                break;
+                            case ".rtf":
+                                gridGrupDetay.ExportToRtf(saveLocationandName);
+                                break;
+                            case ".pdf":
+                                gridGrupDetay.ExportToPdf(saveLocationandName);
+                                break;
+                            case ".html":
+                                gridGrupDetay.ExportToHtml(saveLocationandName);
+                                break;
+                            case ".txt":
+                                gridGrupDetay.ExportToText(saveLocationandName);
+                                break;
+                            case ".mht":
+                                gridGrupDetay.ExportToMht(saveLocationandName);
+                                break;
+                        }
+
+                    }
+                }
+            }
+        }
+        private void gridView1_ShowGridMenu(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view1 = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (view1 != null)
+            {
+                DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hi = view1.CalcHitInfo(e.Point);
+                // Check whether a row has been clicked
+                if (hi.InRow)
+                {
+                    // Focus the clicked row  
+                    view1.FocusedRowHandle = hi.RowHandle;
+                    // Show menu 
+                    sagtikGrid.Show(view1.GridControl, e.Point);
+                }
+            }
+        }
+        private object[] GetSelectedValues(DevExpress.XtraGrid.Views.Grid.GridView view, string fieldName)
+        {
+            int[] indexes = view.GetSelectedRows();
+            object[] values = new object[indexes.Length];
+            for (int i = 0; i < indexes.Length; i++)
+            {
+                int rowHandle = indexes[i];
+                if (!view.IsGroupRow(rowHandle))
+                    values[i] = view.GetRowCellValue(rowHandle, fieldName);
+                else
+                    values[i] = -1;
+            }
+            return values;
+        }
+        private void kişiSilToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+            {
+                if (splashScreenManager.IsSplashFormVisible)
+                    splashScreenManager.CloseWaitForm();
+                splashScreenManager.ShowWaitForm();
+                var selections1 = GetSelectedValues(gridGrupDetay, "ids");
+                string List = String.Join(",", selections1);
+                if (List.Length > 0)
+                {
+                    string query = "Delete from gruplar where ids in (" + List + ")";
+                    GrupVTIslemleri("delete", gridGrupDetay.SelectedRowsCount.ToString(), query);
+                }
+                splashScreenManager.CloseWaitForm();
+            }
+        }
+        public void GrupVTIslemleri(string grupislemturu, string kayitsayisi, string query)
+        {
+            string islemturu = "";
+            if (grupislemturu == "update")
+            {
+                islemturu += "Kayıt Güncellenmesi";
+            }
+            if (grupislemturu == "insert")
+            {
+                islemturu += "Kayıt Eklenmesi";
+            }
+            if (grupislemturu == "delete")
+            {
+                islemturu += "Kayıt Silinmesi";
+            }
+            if (islem.SoruSor(kayitsayisi + " " + islemturu))
+            {
+                if (islem.insert_update(query) > 0)
+                {
+                    islem.BilgiGoster(kayitsayisi + " Adet " + islemturu + " işlemi Başarılı.");
+                    GruplariGosterMain();
+                }
+                else
+                {
+                    islem.HataGoster(islemturu + " İşlemi Başarısız!");
+                }
+            }
+        }
+        private void CBsecilenleriaktar_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (CBsecilenleriaktar.SelectedIndex > -1)
+            {
+                using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                {
+                    if (splashScreenManager.IsSplashFormVisible)
+                        splashScreenManager.CloseWaitForm();
+                    splashScreenManager.ShowWaitForm();
+                    var selections1 = GetSelectedValues(gridGrupDetay, "ids");
+                    string List = String.Join(",", selections1);
+                    if (List.Length > 1)
+                    {
+                        string query = "Update gruplar set grupadi='" + CBsecilenleriaktar.Text.Replace("'", "''") + "' where ids in (" + List + ")";
+                        GrupVTIslemleri("update", gridGrupDetay.SelectedRowsCount.ToString(), query);
+                    }
+                    splashScreenManager.CloseWaitForm();
+                }
+            }
+        }
+        private void cbGSMSgruplar_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbGSMSgruplar.SelectedIndex > -1)
+            {
+                using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
+                {
+                    if (splashScreenManager.IsSplashFormVisible)
+                        splashScreenManager.CloseWaitForm();
+                    splashScreenManager.ShowWaitForm();
+                    if (cbGSMSgruplar.Text == "-Tüm Gruplarım-")
+                    {
+                        dgvGSMSkayitlar.DataSource = islem.select_sorgusu("Select ad,soyad,numara from gruplar where kullanicino='" + sms.Kno + "'");
+                    }
+                    else
+                    {
+                        dgvGSMSkayitlar.DataSource = islem.select_sorgusu("Select ad,soyad,numara from gruplar where kullanicino='" + sms.Kno + "' and grupadi='" + cbGSMSgruplar.Text.Replace("'", "''") + "'");
+                    }
+                    btGSMStumunusec.Enabled = (gridGSMSkayitlar.RowCount > 0);
+                    splashScreenManager.CloseWaitForm();
+                }
+            }
+        }
+    }
+}

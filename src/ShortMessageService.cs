@@ -1,0 +1,315 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Data;
+using System.Xml;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraGrid;
+using DevExpress.Data;
+
+namespace alnoTra
+{
+    public class ShortMessageService
+    {
+        private readonly Log log = new Log();
+        private readonly ortak1 islem = new ortak1();
+        private const string urlSmsGonder1N = "http://sms-panel.example/panel/smsgonder1Npost.php";
+        private const string urlSmsGonderNN = "http://sms-panel.example/panel/smsgonderNNpost.php";
+        private const string urlSMSRapor = "http://sms-panel.example/panel/smsraportarih.php";
+        private const string urlIleriSMSRapor = "http://sms-panel.example/panel/smsraporileritarih.php";
+        private const string urlSmsIptalEt = "http://sms-panel.example/panel/smsiptalpost.php";
+        private const string urlKullaniciBilgi = "http://sms-panel.example/panel/kullanicibilgipost.php";
+
+        public string Kno;
+        public string Kulad;
+        public string Sifre;
+        public string Yetkili;
+        public string DosyaBilgisi;
+        public string BirimFiyat;
+        public string Bakiye;
+        public string KalanSms;
+        public string BayiKodu;
+        public string BayiAdi;
+        public string BayiFirma;
+        public string BayiTel;
+        public string BayiCep;
+        public string BayiFaks;
+        public string BayiAdres;
+        public string BayiUrl;
+        public string BayiMail;
+        public string ReklamUrl;
+        public string ReklamIcerik;
+        
+        public string POST(string url, string data)
+        {
+            try
+            {
+                using (WebClient client = new WebClient())
+                {
+                    System.Diagnostics.Stopwatch stopWatch = new System.Diagnostics.Stopwatch();
+                    stopWatch.Start();
+                    client.Proxy = null;
+                    client.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
+                    string cevap = client.UploadString(url, data);
+                    Console.WriteLine("Post= " + url + " - " + stopWatch.Elapsed.Seconds + "." + stopWatch.Elapsed.Milliseconds);
+                    return cevap;
+                }
+            }
+            catch (Exception ex)
+            {
+                log.Logla(url + " = " + ex.Message);
+                return "2";
+            }
+        }
+
+        private static XmlReader GuvenliXmlOkuyucu(string xml)
+        {
+            XmlReaderSettings settings = new XmlReaderSettings();
+            settings.DtdProcessing = DtdProcessing.Ignore;
+            settings.XmlResolver = null;
+            return XmlReader.Create(new StringReader(xml), settings);
+        }
+
+        public string KullaniciBilgi(string _kno, string _kulad, string _sifre)
+        {
+            string hata;
+            using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
+            {
+                if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
+                waitScreen.ShowWaitForm();
+                Kno = _kno;
+                Kulad = _kulad;
+                Sifre = _sifre;
+                string data = string.Format("data=<kullanicibilgi><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></kullanicibilgi>", Kno, Kulad, Sifre);
+                hata = POST(urlKullaniciBilgi, data);
+                if (hata != "2" && !hata.StartsWith("HATA"))
+                {
+ 
+                    var sparated = hata.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
+                    Kno = sparated[0].Split('=')[1].Trim();
+                    Bakiye = sparated[1].Split('=')[1].Trim();
+                    BirimFiyat = sparated[2].Split('=')[1].Trim();
+                    KalanSms = sparated[3].Split('=')[1].Trim();
+                    Yetkili = sparated[4].Split('=')[1].Trim().ToUpper();
+                    DosyaBilgisi = sparated[10].Split('=')[1].Trim();
+                    BayiKodu = sparated[11].Split('=')[1].Trim();
+                    BayiAdi = sparated[12].Split('=')[1].Trim();
+                    BayiFirma = sparated[14].Split('=')[1].Trim();
+                    BayiTel = sparated[16].Split('=')[1].Trim();
+                    BayiCep = sparated[17].Split('=')[1].Trim();
+                    BayiFaks = sparated[18].Split('=')[1].Trim();
+                    BayiAdres = sparated[15].Split('=')[1].Trim();
+                    BayiMail = sparated[19].Split('=')[1].Trim();
+                    BayiUrl = sparated[13].Split('=')[1].Trim();
+                    Properties.Settings.Default.url = "http://" + sparated[13].Split('=')[1].Trim() + "/images/logo.png";
+                    Properties.Settings.Default.Save();
+                    if (DosyaBilgisi.StartsWith("0"))
+                        islem.BilgiGoster("Dosya bilginiz bulunmadığından programı tam etkin kullanamazsınız!\nDetaylı bilgi için:" + BayiTel);
+                }
+
+                waitScreen.CloseWaitForm();
+                Application.DoEvents();
+            }
+            return hata;
+        }
+        
+        public void ClearVariables()
+        {
+            Mesaj = "";
+            Gonderen = "";
+            Zaman = "";
+            Zamanasimi = "";
+            Tur = "";
+        }
+        public string Gonder1N(string Numara)
+        {
+            string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><tur>{3}</tur><gonderen>{4}</gonderen><zaman>{5}</zaman><zamanasimi>{6}</zamanasimi><mesaj>{7}</mesaj><numaralar>{8}</numaralar></sms>",
+                Kno, Kulad, Sifre, Tur, Gonderen, Zaman, Zamanasimi, Mesaj, Numara);
+            return POST(urlSmsGonder1N, data);
+        }
+        public string GonderNN(string NumaraMesaj)
+        {
+            string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><tur>{3}</tur><gonderen>{4}</gonderen><zaman>{5}</zaman><zamanasimi>{6}</zamanasimi><telmesajlar>{7}</telmesajlar></sms>"
+                , Kno, Kulad, Sifre, Tur, Gonderen, Zaman, Zamanasimi, NumaraMesaj);
+            return POST(urlSmsGonderNN, data);
+        }
+        public void RaporAl(GridControl dg, GridView gv, string tarih1, string tarih2)
+        {
+            dg.DataSource = null;
+            using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
+            {
+                string hata = String.Empty;
+                if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
+                waitScreen.ShowWaitForm();
+                string data = string.Format("data=<smsrapor><kullanicino>{0}</kullanicino><kullaniciadi>{1}</kullaniciadi><sifre>{2}</sifre><tarihim>{3}</tarihim><tarihimson>{4}</tarihimson></smsrapor>", Kno, Kulad, Sifre, tarih1, tarih2);
+                hata = POST(urlSMSRapor, data);
+                if (hata != "2")
+                {
+                    try
+                    {
+                        DataSet ds = new DataSet();
+                        ds.ReadXml(GuvenliXmlOkuyucu(hata));
+                        if (ds.Tables[0].Rows.Count > 0)
+                        {
+                            dg.DataSource = ds.Tables[0];
+                            gv.PopulateColumns();
+                            gv.Columns["boy"].Visible = false;
+                            gv.Columns["sonuc"].Visible = false;
+                            gv.Columns["tur"].Visible = false;
+                            gv.Columns["fiyat"].Visible = false;
+                            gv.Columns["gonderimtarihi"].Visible = false;
+                            gv.Columns["tel"].SummaryItem.SummaryType = SummaryItemType.Count;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        islem.HataGoster(hata);
+                        dg.DataSource = null;
+                    }
+                }
+                waitScreen.CloseWaitForm();
+            }
+        }
+        public void IleriTarihRaporAl(GridControl dg, GridView gv)
+        {
+            dg.DataSource = null;
+            using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
+            {
+                string hata = String.Empty;
+                if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
+                waitScreen.ShowWaitForm();
+                string data = string.Format("data=<smsrapor><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></smsrapor>", Kno, Kulad, Sifre);
+                hata = POST(urlIleriSMSRapor, data);
+                if (hata != "2")
+                {
+                    try
+                    {
+                        DataSet ds = new DataSet();
+                        ds.ReadXml(GuvenliXmlOkuyucu(hata));
+                        if (ds.Tables[0].Rows.Count > 0)
+                        {
+                            dg.DataSource = ds.Tables[0];
+                            gv.PopulateColumns();
+                            gv.Columns["adet"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        islem.HataGoster(hata);
+                        dg.DataSource = null;
+                    }
+                }
+                waitScreen.CloseWaitForm();
+            }
+        }
+        public void IptalEt(string _grupno, out bool success)
+        {
+            string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><ozelkod>{3}</ozelkod></sms>",
+               Kno, Kulad, Sifre, _grupno);
+            string hata = POST(urlSmsIptalEt, data);
+            if (hata.StartsWith("1"))
+            {
+                islem.BilgiGoster("İptal Edildi.");
+                success = true;
+            }
+            else
+            {
+                islem.HataGoster("İptal Edilirken Hata Oluştu!");
+                success = false;
+            }
+        }
+        public void AyarCEK()
+        {
+            StringBuilder sb = new StringBuilder(POST("http://updates.example/smspro/ayarcek.php", ""));
+
+            using (DataSet ds = new DataSet())
+            {
+                ds.ReadXml(GuvenliXmlOkuyucu(sb.ToString()));
+
+                if (ds.Tables.Count > 0)
+                {
+                    if (ds.Tables[0].Rows[0]["ver"].ToString() != Application.ProductVersion)
+                    {
+                        using (update myupdate = new update(ds.Tables[0].Rows[0]["url"].ToString()))
+                        {
+                            myupdate.ShowDialog();
+                        }
+                    }
+                    ReklamIcerik = ds.Tables[0].Rows[0]["ads"].ToString();
+                    ReklamUrl = ds.Tables[0].Rows[0]["adsurl"].ToString();
+                }
+
+            }
+        }
+
+        #region XML Variable
+        string mesaj;
+        public string Mesaj
+        {
+            get
+            {
+                return mesaj;
+            }
+            set
+            {
+                mesaj = value;
+            }
+        }
+
+        string gonderen;
+        public string Gonderen
+        {
+            get
+            {
+                return gonderen;
+            }
+            set
+            {
+                gonderen = value;
+            }
+        }
+
+        string zaman;
+        public string Zaman
+        {
+            get
+            {
+                return zaman;
+            }
+            set
+            {
+                zaman = value;
+            }
+        }
+
+        string zamanasimi;
+        public string Zamanasimi
+        {
+            get
+            {
+                return zamanasimi;
+            }
+            set
+            {
+                zamanasimi = value;
+            }
+        }
+
+        string tur;
+        public string Tur
+        {
+            get
+            {
+                return tur;
+            }
+            set
+            {
+                tur = value;
+            }
+        }
+        #endregion
+    }
+}
