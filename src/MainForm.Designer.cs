@@ -715,5 +715,1360 @@ namespace alnoTra
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
+
+        private void InitializeComponentPart2()
+        {
+            System.Windows.Forms.Label Ltema = new System.Windows.Forms.Label();
+            // 
+            // barIleriTarihRapor
+            // 
+            this.barIleriTarihRapor.Caption = "İleri Tarihli SMS Raporu";
+            this.barIleriTarihRapor.Id = 57;
+            this.barIleriTarihRapor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barIleriTarihRapor_ItemClick);
+            // 
+            // barBakiyeYenile
+            // 
+            this.barBakiyeYenile.Caption = "Bakiye Yenile";
+            this.barBakiyeYenile.Id = 58;
+            this.barBakiyeYenile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBakiyeYenile_ItemClick);
+            // 
+            // barStaticItem1
+            // 
+            this.barStaticItem1.Caption = "";
+            this.barStaticItem1.Id = 59;
+            // 
+            // barAnaSayfa
+            // 
+            this.barAnaSayfa.Caption = "Ana Sayfa";
+            // 
+            // ribbonCtrl
+            // 
+            this.ribbonCtrl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.ribbonCtrl.Items.Add(this.barBakiyeYenile);
+            this.ribbonCtrl.Items.Add(this.barStaticItem1);
+            this.ribbonCtrl.PageHeaderItemLinks.Add(this.barAnaSayfa);
+            this.ribbonCtrl.PageHeaderItemLinks.Add(this.barBakiyeYenile);
+            // 
+            // rpSMSISLEMLERI
+            // 
+            this.rpSMSISLEMLERI.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.rpgSMSGonder,
+            this.rpgBugunSMSRapor,
+            this.rpgAraSMSRapor,
+            this.rpgIleriTarihRapor});
+            this.rpSMSISLEMLERI.Text = "SMS İŞLEMLERİ";
+            // 
+            // rpgSMSGonder
+            // 
+            this.rpgSMSGonder.ItemLinks.Add(this.barTekNumaraGonder);
+            this.rpgSMSGonder.ItemLinks.Add(this.barCokNumaraGonder);
+            this.rpgSMSGonder.ItemLinks.Add(this.barGrubaGonder);
+            this.rpgSMSGonder.ItemLinks.Add(this.barExceldenGonder);
+            this.rpgSMSGonder.Text = "SMS Gönder";
+            // 
+            // rpgBugunSMSRapor
+            // 
+            this.rpgBugunSMSRapor.ItemLinks.Add(this.barBugununRaporu);
+            this.rpgBugunSMSRapor.Text = "Bugünün Raporu";
+            // 
+            // rpgAraSMSRapor
+            // 
+            this.rpgAraSMSRapor.ItemLinks.Add(this.barfirstdate);
+            this.rpgAraSMSRapor.ItemLinks.Add(this.barseconddate);
+            this.rpgAraSMSRapor.ItemLinks.Add(this.barikitarihiRaporu);
+            this.rpgAraSMSRapor.Text = "İki Tarih Arası Rapor";
+            // 
+            // rpgIleriTarihRapor
+            // 
+            this.rpgIleriTarihRapor.ItemLinks.Add(this.barIleriTarihRapor);
+            this.rpgIleriTarihRapor.Text = "İleri Tarihli Rapor";
+            // 
+            // rbGRUPISLEMLERI
+            // 
+            this.rbGRUPISLEMLERI.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.rpgGrupIslemleri,
+            this.rpgOrjinatorIslemleri,
+            this.rpgSablonIslemleri});
+            this.rbGRUPISLEMLERI.Text = "GRUP İŞLEMLERİ";
+            // 
+            // rpgGrupIslemleri
+            // 
+            this.rpgGrupIslemleri.ItemLinks.Add(this.barGrupGoruntule);
+            this.rpgGrupIslemleri.Text = "Grup İşlemleri";
+            // 
+            // rpgOrjinatorIslemleri
+            // 
+            this.rpgOrjinatorIslemleri.ItemLinks.Add(this.barOrjinatorGoruntule);
+            this.rpgOrjinatorIslemleri.Text = "Orjinatör İşlemleri";
+            // 
+            // rpgSablonIslemleri
+            // 
+            this.rpgSablonIslemleri.ItemLinks.Add(this.barSablonIslemleri);
+            this.rpgSablonIslemleri.Text = "Şablon İşlemleri";
+            // 
+            // rpKULLANICIODEMEISLEMLERI
+            // 
+            this.rpKULLANICIODEMEISLEMLERI.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.rpgKullaniciBilgileri,
+            this.rpgOdemeIslemleri,
+            this.rpgIstekHataBildir});
+            this.rpKULLANICIODEMEISLEMLERI.Text = "KULLANICI - ÖDEME İŞLEMLERİ";
+            // 
+            // rpgKullaniciBilgileri
+            // 
+            this.rpgKullaniciBilgileri.ItemLinks.Add(this.barKullaniciBilgileri);
+            this.rpgKullaniciBilgileri.Text = "Kullanıcı Bilgileri";
+            // 
+            // rpgOdemeIslemleri
+            // 
+            this.rpgOdemeIslemleri.ItemLinks.Add(this.barKrediKartiileOde);
+            this.rpgOdemeIslemleri.ItemLinks.Add(this.barOdemelerim);
+            this.rpgOdemeIslemleri.ItemLinks.Add(this.barHavaleBildir);
+            this.rpgOdemeIslemleri.Text = "Ödeme İşlemleri";
+            // 
+            // rpgIstekHataBildir
+            // 
+            this.rpgIstekHataBildir.ItemLinks.Add(this.barIstekHataBildir);
+            this.rpgIstekHataBildir.Text = "İstek - Hata Bildir";
+            // 
+            // rbDurumCubugu
+            // 
+            this.rbDurumCubugu.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.rbDurumCubugu.ItemLinks.Add(this.tAdSoyad);
+            this.rbDurumCubugu.ItemLinks.Add(this.barStaticItem1);
+            this.rbDurumCubugu.ItemLinks.Add(this.barYazılımFirmasi);
+            this.rbDurumCubugu.Location = new System.Drawing.Point(0, 609);
+            this.rbDurumCubugu.Ribbon = this.ribbonCtrl;
+            this.rbDurumCubugu.Size = new System.Drawing.Size(912, 31);
+            // 
+            // tabControl
+            // 
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.SelectedTabPage = this.tbAnasayfa;
+            this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tbAnasayfa,
+            this.tbTekNumarayaGonder,
+            this.tbCokNumaraGonder,
+            this.tbGrubaGonder,
+            this.tbExceldenGonder,
+            this.tbBugununMesajRaporu,
+            this.tbGrupIslemleri,
+            this.tbWebBrowser,
+            this.tbOrjinatorIslemleri,
+            this.tbSablonIslemleri,
+            this.tbIstekHataBildir});
+            // 
+            // tbAnasayfa
+            // 
+            this.tbAnasayfa.Controls.Add(this.panelAnasayfa);
+            this.tbAnasayfa.Text = "Ana Sayfa";
+            // 
+            // panelAnasayfa
+            // 
+            this.panelAnasayfa.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.PLogo,
+            this.Lprogramismi,
+            this.Lprogramyapimcisi,
+            this.Ladres,
+            this.Lmusterihizmetleri,
+            this.Lfaks,
+            this.Lmail,
+            this.bayiLink,
+            Ltema,
+            this.stiller});
+            this.panelAnasayfa.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // PLogo
+            // 
+            this.PLogo.Location = new System.Drawing.Point(20, 20);
+            this.PLogo.Size = new System.Drawing.Size(250, 120);
+            this.PLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            // 
+            // Lprogramismi
+            // 
+            this.Lprogramismi.Location = new System.Drawing.Point(290, 25);
+            this.Lprogramismi.Size = new System.Drawing.Size(590, 22);
+            // 
+            // Lprogramyapimcisi
+            // 
+            this.Lprogramyapimcisi.Location = new System.Drawing.Point(290, 55);
+            this.Lprogramyapimcisi.Size = new System.Drawing.Size(590, 22);
+            // 
+            // Ladres
+            // 
+            this.Ladres.Location = new System.Drawing.Point(290, 85);
+            this.Ladres.Size = new System.Drawing.Size(590, 40);
+            // 
+            // Lmusterihizmetleri
+            // 
+            this.Lmusterihizmetleri.Location = new System.Drawing.Point(290, 130);
+            this.Lmusterihizmetleri.Size = new System.Drawing.Size(590, 22);
+            // 
+            // Lfaks
+            // 
+            this.Lfaks.Location = new System.Drawing.Point(290, 160);
+            this.Lfaks.Size = new System.Drawing.Size(590, 22);
+            // 
+            // Lmail
+            // 
+            this.Lmail.Location = new System.Drawing.Point(290, 190);
+            this.Lmail.Size = new System.Drawing.Size(590, 22);
+            // 
+            // bayiLink
+            // 
+            this.bayiLink.Location = new System.Drawing.Point(290, 220);
+            this.bayiLink.Size = new System.Drawing.Size(590, 22);
+            this.bayiLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.bayiLink_LinkClicked);
+            // 
+            // Ltema
+            // 
+            Ltema.AutoSize = true;
+            Ltema.Location = new System.Drawing.Point(20, 163);
+            Ltema.Text = "Tema :";
+            // 
+            // stiller
+            // 
+            this.stiller.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.stiller.Location = new System.Drawing.Point(80, 160);
+            this.stiller.Size = new System.Drawing.Size(190, 21);
+        }
+
+        private void InitializeComponentPart3()
+        {
+            // 
+            // tbTekNumarayaGonder
+            // 
+            this.tbTekNumarayaGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelTekNumarayaGonder,
+            this.Lteknumarasmsgonderimi});
+            this.tbTekNumarayaGonder.Text = "Tek Numara";
+            // 
+            // Lteknumarasmsgonderimi
+            // 
+            this.Lteknumarasmsgonderimi.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Lteknumarasmsgonderimi.Text = "Tek Numaraya SMS Gönderimi";
+            // 
+            // panelTekNumarayaGonder
+            // 
+            this.panelTekNumarayaGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.LTEKtelno,
+            this.txTEKtelno,
+            this.cbTEKrehbernolar,
+            this.LTEKorginator,
+            this.cbTEKorginator,
+            this.LTEKmesaj,
+            this.rtTEKmesaj,
+            this.LTEKsmsadeti,
+            this.cbTEKturkce,
+            this.cbTEKileritarih,
+            this.dtpTEKtarih,
+            this.Ltekzamanasimi,
+            this.cbTEKzamanasim,
+            this.btTEKgonder,
+            this.btTEKsablonkaydet});
+            this.panelTekNumarayaGonder.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // LTEKtelno
+            // 
+            this.LTEKtelno.Location = new System.Drawing.Point(20, 18);
+            this.LTEKtelno.Text = "Telefon No :";
+            // 
+            // txTEKtelno
+            // 
+            this.txTEKtelno.Location = new System.Drawing.Point(130, 15);
+            this.txTEKtelno.Size = new System.Drawing.Size(200, 20);
+            // 
+            // cbTEKrehbernolar
+            // 
+            this.cbTEKrehbernolar.Location = new System.Drawing.Point(340, 15);
+            this.cbTEKrehbernolar.Properties.NullText = "Rehberden Seç";
+            this.cbTEKrehbernolar.Properties.View = this.gridTEKrehbernolar;
+            this.cbTEKrehbernolar.Size = new System.Drawing.Size(250, 20);
+            this.cbTEKrehbernolar.EditValueChanged += new System.EventHandler(this.cbTEKrehbernolar_EditValueChanged);
+            // 
+            // LTEKorginator
+            // 
+            this.LTEKorginator.Location = new System.Drawing.Point(20, 48);
+            this.LTEKorginator.Text = "Orjinatör :";
+            // 
+            // cbTEKorginator
+            // 
+            this.cbTEKorginator.Location = new System.Drawing.Point(130, 45);
+            this.cbTEKorginator.Size = new System.Drawing.Size(200, 20);
+            // 
+            // LTEKmesaj
+            // 
+            this.LTEKmesaj.Location = new System.Drawing.Point(20, 78);
+            this.LTEKmesaj.Text = "Mesajınız :";
+            // 
+            // rtTEKmesaj
+            // 
+            this.rtTEKmesaj.Location = new System.Drawing.Point(130, 75);
+            this.rtTEKmesaj.Size = new System.Drawing.Size(460, 150);
+            this.rtTEKmesaj.TextChanged += new System.EventHandler(this.rtTEKmesaj_TextChanged);
+            // 
+            // LTEKsmsadeti
+            // 
+            this.LTEKsmsadeti.Location = new System.Drawing.Point(130, 230);
+            this.LTEKsmsadeti.Size = new System.Drawing.Size(250, 20);
+            this.LTEKsmsadeti.Text = "Boy : 0 - Karakter : 0";
+            // 
+            // cbTEKturkce
+            // 
+            this.cbTEKturkce.Location = new System.Drawing.Point(130, 258);
+            this.cbTEKturkce.Text = "Türkçe";
+            this.cbTEKturkce.CheckedChanged += new System.EventHandler(this.rtTEKmesaj_TextChanged);
+            // 
+            // cbTEKileritarih
+            // 
+            this.cbTEKileritarih.Location = new System.Drawing.Point(240, 258);
+            this.cbTEKileritarih.Text = "İleri Tarihli";
+            // 
+            // dtpTEKtarih
+            // 
+            this.dtpTEKtarih.Location = new System.Drawing.Point(360, 258);
+            this.dtpTEKtarih.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpTEKtarih.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpTEKtarih.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
+            this.dtpTEKtarih.Size = new System.Drawing.Size(180, 20);
+            // 
+            // Ltekzamanasimi
+            // 
+            this.Ltekzamanasimi.Location = new System.Drawing.Point(20, 291);
+            this.Ltekzamanasimi.Text = "Zaman Aşımı :";
+            // 
+            // cbTEKzamanasim
+            // 
+            this.cbTEKzamanasim.Location = new System.Drawing.Point(130, 288);
+            this.cbTEKzamanasim.Properties.Items.AddRange(new object[] {
+            "1 Saat",
+            "2 Saat",
+            "6 Saat",
+            "12 Saat",
+            "24 Saat",
+            "48 Saat"});
+            this.cbTEKzamanasim.SelectedIndex = 4;
+            this.cbTEKzamanasim.Size = new System.Drawing.Size(120, 20);
+            // 
+            // btTEKgonder
+            // 
+            this.btTEKgonder.Location = new System.Drawing.Point(130, 325);
+            this.btTEKgonder.Size = new System.Drawing.Size(120, 30);
+            this.btTEKgonder.Text = "Gönder";
+            this.btTEKgonder.Click += new System.EventHandler(this.btTEKgonder_Click);
+            // 
+            // btTEKsablonkaydet
+            // 
+            this.btTEKsablonkaydet.Location = new System.Drawing.Point(260, 325);
+            this.btTEKsablonkaydet.Size = new System.Drawing.Size(120, 30);
+            this.btTEKsablonkaydet.Text = "Şablon Kaydet";
+            this.btTEKsablonkaydet.Click += new System.EventHandler(this.sablonkaydet_Click);
+            // 
+            // tbCokNumaraGonder
+            // 
+            this.tbCokNumaraGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelCokNumarayaGonder,
+            this.Lconnumaragonder});
+            this.tbCokNumaraGonder.Text = "Çok Numara";
+            // 
+            // Lconnumaragonder
+            // 
+            this.Lconnumaragonder.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Lconnumaragonder.Text = "Çok Numaraya SMS Gönderimi";
+            // 
+            // panelCokNumarayaGonder
+            // 
+            this.panelCokNumarayaGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.LCOKorginator,
+            this.cbCOKorginator,
+            this.LCOKmesajiniz,
+            this.rtCOKmesaj,
+            this.LCOKsmsadeti,
+            this.cbCOKturkce,
+            this.cbCOKileritarih,
+            this.dtpCOKtarih,
+            this.LCOKzamanasim,
+            this.cbCOKzamanasim,
+            this.btCOKsmsgonder,
+            this.btCOKsablonkaydet,
+            this.LCOKalicilariyaziniz,
+            this.rtCOKnumaralar});
+            this.panelCokNumarayaGonder.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // LCOKorginator
+            // 
+            this.LCOKorginator.Location = new System.Drawing.Point(20, 18);
+            this.LCOKorginator.Text = "Orjinatör :";
+            // 
+            // cbCOKorginator
+            // 
+            this.cbCOKorginator.Location = new System.Drawing.Point(130, 15);
+            this.cbCOKorginator.Size = new System.Drawing.Size(200, 20);
+            // 
+            // LCOKmesajiniz
+            // 
+            this.LCOKmesajiniz.Location = new System.Drawing.Point(20, 48);
+            this.LCOKmesajiniz.Text = "Mesajınız :";
+            // 
+            // rtCOKmesaj
+            // 
+            this.rtCOKmesaj.Location = new System.Drawing.Point(130, 45);
+            this.rtCOKmesaj.Size = new System.Drawing.Size(420, 150);
+            this.rtCOKmesaj.TextChanged += new System.EventHandler(this.rtCOKmesaj_TextChanged);
+            // 
+            // LCOKsmsadeti
+            // 
+            this.LCOKsmsadeti.Location = new System.Drawing.Point(130, 200);
+            this.LCOKsmsadeti.Size = new System.Drawing.Size(250, 20);
+            this.LCOKsmsadeti.Text = "Boy : 0 - Karakter : 0";
+            // 
+            // cbCOKturkce
+            // 
+            this.cbCOKturkce.Location = new System.Drawing.Point(130, 228);
+            this.cbCOKturkce.Text = "Türkçe";
+            this.cbCOKturkce.CheckedChanged += new System.EventHandler(this.rtCOKmesaj_TextChanged);
+            // 
+            // cbCOKileritarih
+            // 
+            this.cbCOKileritarih.Location = new System.Drawing.Point(240, 228);
+            this.cbCOKileritarih.Text = "İleri Tarihli";
+            // 
+            // dtpCOKtarih
+            // 
+            this.dtpCOKtarih.Location = new System.Drawing.Point(360, 228);
+            this.dtpCOKtarih.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpCOKtarih.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpCOKtarih.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
+            this.dtpCOKtarih.Size = new System.Drawing.Size(180, 20);
+            // 
+            // LCOKzamanasim
+            // 
+            this.LCOKzamanasim.Location = new System.Drawing.Point(20, 261);
+            this.LCOKzamanasim.Text = "Zaman Aşımı :";
+            // 
+            // cbCOKzamanasim
+            // 
+            this.cbCOKzamanasim.Location = new System.Drawing.Point(130, 258);
+            this.cbCOKzamanasim.Properties.Items.AddRange(new object[] {
+            "1 Saat",
+            "2 Saat",
+            "6 Saat",
+            "12 Saat",
+            "24 Saat",
+            "48 Saat"});
+            this.cbCOKzamanasim.SelectedIndex = 4;
+            this.cbCOKzamanasim.Size = new System.Drawing.Size(120, 20);
+            // 
+            // btCOKsmsgonder
+            // 
+            this.btCOKsmsgonder.Location = new System.Drawing.Point(130, 295);
+            this.btCOKsmsgonder.Size = new System.Drawing.Size(120, 30);
+            this.btCOKsmsgonder.Text = "Gönder";
+            this.btCOKsmsgonder.Click += new System.EventHandler(this.btCOKsmsgonder_Click);
+            // 
+            // btCOKsablonkaydet
+            // 
+            this.btCOKsablonkaydet.Location = new System.Drawing.Point(260, 295);
+            this.btCOKsablonkaydet.Size = new System.Drawing.Size(120, 30);
+            this.btCOKsablonkaydet.Text = "Şablon Kaydet";
+            this.btCOKsablonkaydet.Click += new System.EventHandler(this.sablonkaydet_Click);
+            // 
+            // LCOKalicilariyaziniz
+            // 
+            this.LCOKalicilariyaziniz.Location = new System.Drawing.Point(570, 18);
+            this.LCOKalicilariyaziniz.Size = new System.Drawing.Size(310, 20);
+            this.LCOKalicilariyaziniz.Text = "Alıcıların numaralarını alt alta yazınız :";
+            // 
+            // rtCOKnumaralar
+            // 
+            this.rtCOKnumaralar.Location = new System.Drawing.Point(570, 45);
+            this.rtCOKnumaralar.Size = new System.Drawing.Size(310, 310);
+        }
+
+        private void InitializeComponentPart4()
+        {
+            // 
+            // tbGrubaGonder
+            // 
+            this.tbGrubaGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelGrubaSMSGonder,
+            this.LGSMS});
+            this.tbGrubaGonder.Text = "Gruba Gönder";
+            // 
+            // LGSMS
+            // 
+            this.LGSMS.Dock = System.Windows.Forms.DockStyle.Top;
+            this.LGSMS.Text = "Gruba SMS Gönderimi";
+            // 
+            // panelGrubaSMSGonder
+            // 
+            this.panelGrubaSMSGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.LGSMSgruplarabak,
+            this.cbGSMSgruplar,
+            this.dgvGSMSkayitlar,
+            this.label1,
+            this.btGSMStumunusec,
+            this.btGSMSgondericeklereekle,
+            this.Lsmsgonderilecekkisiler,
+            this.dgvGSMSsecilenler,
+            this.LGSMSdelbasiniz,
+            this.LGSMSorginator,
+            this.cbGSMSorginator,
+            this.LGSMSmesajiniz,
+            this.rtGSMSmesaj,
+            this.LGSMSsagtiklayiniz,
+            this.LGSMSsmsadeti,
+            this.cbGSMSturkce,
+            this.cbGSMSileritarih,
+            this.dtpGSMStarih,
+            this.LGSMSzamanasim,
+            this.cbGSMSzamanasim,
+            this.btGSMSgonder,
+            this.btGSMSsablonkullan});
+            this.panelGrubaSMSGonder.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // LGSMSgruplarabak
+            // 
+            this.LGSMSgruplarabak.Location = new System.Drawing.Point(10, 13);
+            this.LGSMSgruplarabak.Text = "Grup :";
+            // 
+            // cbGSMSgruplar
+            // 
+            this.cbGSMSgruplar.Location = new System.Drawing.Point(110, 10);
+            this.cbGSMSgruplar.Size = new System.Drawing.Size(180, 20);
+            this.cbGSMSgruplar.SelectedIndexChanged += new System.EventHandler(this.cbGSMSgruplar_SelectedIndexChanged);
+            // 
+            // dgvGSMSkayitlar
+            // 
+            this.dgvGSMSkayitlar.Location = new System.Drawing.Point(10, 40);
+            this.dgvGSMSkayitlar.MainView = this.gridGSMSkayitlar;
+            this.dgvGSMSkayitlar.Size = new System.Drawing.Size(280, 300);
+            // 
+            // gridGSMSkayitlar
+            // 
+            this.gridGSMSkayitlar.OptionsSelection.MultiSelect = true;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(10, 343);
+            this.label1.Text = "Çoklu seçim için Ctrl/Shift'e basılı tutunuz";
+            // 
+            // btGSMStumunusec
+            // 
+            this.btGSMStumunusec.Enabled = false;
+            this.btGSMStumunusec.Location = new System.Drawing.Point(10, 362);
+            this.btGSMStumunusec.Size = new System.Drawing.Size(120, 28);
+            this.btGSMStumunusec.Text = "Tümünü Seç";
+            this.btGSMStumunusec.Click += new System.EventHandler(this.btGSMStumunusec_Click);
+            // 
+            // btGSMSgondericeklereekle
+            // 
+            this.btGSMSgondericeklereekle.Location = new System.Drawing.Point(135, 362);
+            this.btGSMSgondericeklereekle.Size = new System.Drawing.Size(155, 28);
+            this.btGSMSgondericeklereekle.Text = "Gönderileceklere Ekle";
+            this.btGSMSgondericeklereekle.Click += new System.EventHandler(this.btGSMSgondericeklereekle_Click);
+            // 
+            // Lsmsgonderilecekkisiler
+            // 
+            this.Lsmsgonderilecekkisiler.Location = new System.Drawing.Point(300, 13);
+            this.Lsmsgonderilecekkisiler.Size = new System.Drawing.Size(260, 20);
+            this.Lsmsgonderilecekkisiler.Text = "SMS Gönderilecek Kişiler :";
+            // 
+            // dgvGSMSsecilenler
+            // 
+            this.dgvGSMSsecilenler.AllowUserToAddRows = false;
+            this.dgvGSMSsecilenler.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvGSMSsecilenler.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.ColumnAD,
+            this.ColumnSOYAD,
+            this.ColumnNUMARA});
+            this.dgvGSMSsecilenler.Location = new System.Drawing.Point(300, 40);
+            this.dgvGSMSsecilenler.Size = new System.Drawing.Size(260, 300);
+            // 
+            // ColumnAD
+            // 
+            this.ColumnAD.HeaderText = "Ad";
+            // 
+            // ColumnSOYAD
+            // 
+            this.ColumnSOYAD.HeaderText = "Soyad";
+            // 
+            // ColumnNUMARA
+            // 
+            this.ColumnNUMARA.HeaderText = "Numara";
+            // 
+            // LGSMSdelbasiniz
+            // 
+            this.LGSMSdelbasiniz.AutoSize = true;
+            this.LGSMSdelbasiniz.Location = new System.Drawing.Point(300, 343);
+            this.LGSMSdelbasiniz.Text = "Silmek için Del'e basınız";
+            // 
+            // LGSMSorginator
+            // 
+            this.LGSMSorginator.Location = new System.Drawing.Point(570, 13);
+            this.LGSMSorginator.Text = "Orjinatör :";
+            // 
+            // cbGSMSorginator
+            // 
+            this.cbGSMSorginator.Location = new System.Drawing.Point(670, 10);
+            this.cbGSMSorginator.Size = new System.Drawing.Size(220, 20);
+            // 
+            // LGSMSmesajiniz
+            // 
+            this.LGSMSmesajiniz.Location = new System.Drawing.Point(570, 38);
+            this.LGSMSmesajiniz.Text = "Mesajınız :";
+            // 
+            // rtGSMSmesaj
+            // 
+            this.rtGSMSmesaj.ContextMenuStrip = this.hitabmn1;
+            this.rtGSMSmesaj.Location = new System.Drawing.Point(570, 62);
+            this.rtGSMSmesaj.Size = new System.Drawing.Size(320, 140);
+            this.rtGSMSmesaj.TextChanged += new System.EventHandler(this.rtGSMSmesaj_TextChanged);
+            // 
+            // LGSMSsagtiklayiniz
+            // 
+            this.LGSMSsagtiklayiniz.AutoSize = true;
+            this.LGSMSsagtiklayiniz.Location = new System.Drawing.Point(570, 205);
+            this.LGSMSsagtiklayiniz.Text = "Ad/Soyad eklemek için mesaja sağ tıklayınız";
+            // 
+            // LGSMSsmsadeti
+            // 
+            this.LGSMSsmsadeti.Location = new System.Drawing.Point(570, 225);
+            this.LGSMSsmsadeti.Size = new System.Drawing.Size(250, 20);
+            this.LGSMSsmsadeti.Text = "Boy : 0 - Karakter : 0";
+            // 
+            // cbGSMSturkce
+            // 
+            this.cbGSMSturkce.Location = new System.Drawing.Point(570, 250);
+            this.cbGSMSturkce.Text = "Türkçe";
+            this.cbGSMSturkce.CheckedChanged += new System.EventHandler(this.rtGSMSmesaj_TextChanged);
+            // 
+            // cbGSMSileritarih
+            // 
+            this.cbGSMSileritarih.Location = new System.Drawing.Point(680, 250);
+            this.cbGSMSileritarih.Text = "İleri Tarihli";
+            // 
+            // dtpGSMStarih
+            // 
+            this.dtpGSMStarih.Location = new System.Drawing.Point(680, 278);
+            this.dtpGSMStarih.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpGSMStarih.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpGSMStarih.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
+            this.dtpGSMStarih.Size = new System.Drawing.Size(180, 20);
+            // 
+            // LGSMSzamanasim
+            // 
+            this.LGSMSzamanasim.Location = new System.Drawing.Point(570, 313);
+            this.LGSMSzamanasim.Text = "Zaman Aşımı :";
+            // 
+            // cbGSMSzamanasim
+            // 
+            this.cbGSMSzamanasim.Location = new System.Drawing.Point(670, 310);
+            this.cbGSMSzamanasim.Properties.Items.AddRange(new object[] {
+            "1 Saat",
+            "2 Saat",
+            "6 Saat",
+            "12 Saat",
+            "24 Saat",
+            "48 Saat"});
+            this.cbGSMSzamanasim.SelectedIndex = 4;
+            this.cbGSMSzamanasim.Size = new System.Drawing.Size(120, 20);
+            // 
+            // btGSMSgonder
+            // 
+            this.btGSMSgonder.Location = new System.Drawing.Point(570, 345);
+            this.btGSMSgonder.Size = new System.Drawing.Size(110, 30);
+            this.btGSMSgonder.Text = "Gönder";
+            this.btGSMSgonder.Click += new System.EventHandler(this.btGSMSgonder_Click);
+            // 
+            // btGSMSsablonkullan
+            // 
+            this.btGSMSsablonkullan.Location = new System.Drawing.Point(690, 345);
+            this.btGSMSsablonkullan.Size = new System.Drawing.Size(120, 30);
+            this.btGSMSsablonkullan.Text = "Şablon Kullan";
+            this.btGSMSsablonkullan.Click += new System.EventHandler(this.btGSMSsablonkullan_Click);
+            // 
+            // hitabmn1
+            // 
+            this.hitabmn1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.adEkleToolStripMenuItem,
+            this.soyadEkleToolStripMenuItem});
+            this.hitabmn1.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.hitabmn1_ItemClicked);
+            // 
+            // adEkleToolStripMenuItem
+            // 
+            this.adEkleToolStripMenuItem.Text = "Ad Ekle";
+            // 
+            // soyadEkleToolStripMenuItem
+            // 
+            this.soyadEkleToolStripMenuItem.Text = "Soyad Ekle";
+            // 
+            // tbExceldenGonder
+            // 
+            this.tbExceldenGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelExceldenSMSGonder,
+            this.LESMSexlceilegonderim});
+            this.tbExceldenGonder.Text = "Excelden Gönder";
+            // 
+            // LESMSexlceilegonderim
+            // 
+            this.LESMSexlceilegonderim.Dock = System.Windows.Forms.DockStyle.Top;
+            this.LESMSexlceilegonderim.Text = "Excel ile SMS Gönderimi";
+            // 
+            // panelExceldenSMSGonder
+            // 
+            this.panelExceldenSMSGonder.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.btESMSgozat,
+            this.dgvESMSveriler,
+            this.LESMSnumarasutunu,
+            this.cbESMSnumarasutunu,
+            this.LESMSorginator,
+            this.cbESMSorginator,
+            this.LESMSmesajiniz,
+            this.rtESMSmesaj,
+            this.LESMSopsiyonicinsagtiklayin,
+            this.LESMSsmsadeti,
+            this.cbESMSturkce,
+            this.cbESMSileritarih,
+            this.dtpESMStarih,
+            this.LESMSzamanasim,
+            this.cbESMSzamanasim,
+            this.btESMSgonder,
+            this.btESMSsablonkaydet});
+            this.panelExceldenSMSGonder.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // btESMSgozat
+            // 
+            this.btESMSgozat.Location = new System.Drawing.Point(10, 8);
+            this.btESMSgozat.Size = new System.Drawing.Size(100, 26);
+            this.btESMSgozat.Text = "Gözat";
+            this.btESMSgozat.Click += new System.EventHandler(this.btESMSgozat_Click);
+            // 
+            // dgvESMSveriler
+            // 
+            this.dgvESMSveriler.Location = new System.Drawing.Point(10, 40);
+            this.dgvESMSveriler.MainView = this.gridViewExcelSms;
+            this.dgvESMSveriler.Size = new System.Drawing.Size(470, 340);
+            // 
+            // LESMSnumarasutunu
+            // 
+            this.LESMSnumarasutunu.Location = new System.Drawing.Point(495, 13);
+            this.LESMSnumarasutunu.Text = "Numara Sütunu :";
+            // 
+            // cbESMSnumarasutunu
+            // 
+            this.cbESMSnumarasutunu.Location = new System.Drawing.Point(600, 10);
+            this.cbESMSnumarasutunu.Size = new System.Drawing.Size(200, 20);
+            // 
+            // LESMSorginator
+            // 
+            this.LESMSorginator.Location = new System.Drawing.Point(495, 43);
+            this.LESMSorginator.Text = "Orjinatör :";
+            // 
+            // cbESMSorginator
+            // 
+            this.cbESMSorginator.Location = new System.Drawing.Point(600, 40);
+            this.cbESMSorginator.Size = new System.Drawing.Size(200, 20);
+            // 
+            // LESMSmesajiniz
+            // 
+            this.LESMSmesajiniz.Location = new System.Drawing.Point(495, 70);
+            this.LESMSmesajiniz.Text = "Mesajınız :";
+            // 
+            // rtESMSmesaj
+            // 
+            this.rtESMSmesaj.Location = new System.Drawing.Point(495, 95);
+            this.rtESMSmesaj.Size = new System.Drawing.Size(395, 137);
+            this.rtESMSmesaj.TextChanged += new System.EventHandler(this.rtESMSmesaj_TextChanged);
+            // 
+            // LESMSopsiyonicinsagtiklayin
+            // 
+            this.LESMSopsiyonicinsagtiklayin.AutoSize = true;
+            this.LESMSopsiyonicinsagtiklayin.Location = new System.Drawing.Point(495, 235);
+            this.LESMSopsiyonicinsagtiklayin.Text = "Sütun eklemek için mesaja sağ tıklayınız";
+            // 
+            // LESMSsmsadeti
+            // 
+            this.LESMSsmsadeti.Location = new System.Drawing.Point(495, 255);
+            this.LESMSsmsadeti.Size = new System.Drawing.Size(250, 20);
+            this.LESMSsmsadeti.Text = "Boy : 0 - Karakter : 0";
+            // 
+            // cbESMSturkce
+            // 
+            this.cbESMSturkce.Location = new System.Drawing.Point(495, 280);
+            this.cbESMSturkce.Text = "Türkçe";
+            this.cbESMSturkce.CheckedChanged += new System.EventHandler(this.rtESMSmesaj_TextChanged);
+            // 
+            // cbESMSileritarih
+            // 
+            this.cbESMSileritarih.Location = new System.Drawing.Point(605, 280);
+            this.cbESMSileritarih.Text = "İleri Tarihli";
+            // 
+            // dtpESMStarih
+            // 
+            this.dtpESMStarih.Location = new System.Drawing.Point(715, 280);
+            this.dtpESMStarih.Properties.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpESMStarih.Properties.EditFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.dtpESMStarih.Properties.Mask.EditMask = "yyyy-MM-dd HH:mm:ss";
+            this.dtpESMStarih.Size = new System.Drawing.Size(175, 20);
+            // 
+            // LESMSzamanasim
+            // 
+            this.LESMSzamanasim.Location = new System.Drawing.Point(495, 313);
+            this.LESMSzamanasim.Text = "Zaman Aşımı :";
+            // 
+            // cbESMSzamanasim
+            // 
+            this.cbESMSzamanasim.Location = new System.Drawing.Point(600, 310);
+            this.cbESMSzamanasim.Properties.Items.AddRange(new object[] {
+            "1 Saat",
+            "2 Saat",
+            "6 Saat",
+            "12 Saat",
+            "24 Saat",
+            "48 Saat"});
+            this.cbESMSzamanasim.SelectedIndex = 4;
+            this.cbESMSzamanasim.Size = new System.Drawing.Size(120, 20);
+            // 
+            // btESMSgonder
+            // 
+            this.btESMSgonder.Location = new System.Drawing.Point(495, 345);
+            this.btESMSgonder.Size = new System.Drawing.Size(110, 30);
+            this.btESMSgonder.Text = "Gönder";
+            this.btESMSgonder.Click += new System.EventHandler(this.btESMSgonder_Click);
+            // 
+            // btESMSsablonkaydet
+            // 
+            this.btESMSsablonkaydet.Location = new System.Drawing.Point(615, 345);
+            this.btESMSsablonkaydet.Size = new System.Drawing.Size(120, 30);
+            this.btESMSsablonkaydet.Text = "Şablon Kaydet";
+            this.btESMSsablonkaydet.Click += new System.EventHandler(this.sablonkaydet_Click);
+        }
+
+        private void InitializeComponentPart5()
+        {
+            // 
+            // tbBugununMesajRaporu
+            // 
+            this.tbBugununMesajRaporu.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.dgBugununRaporu,
+            this.btSeciliKayitiiptalet});
+            this.tbBugununMesajRaporu.Text = "SMS Raporu";
+            // 
+            // btSeciliKayitiiptalet
+            // 
+            this.btSeciliKayitiiptalet.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btSeciliKayitiiptalet.Text = "Seçili Kaydı İptal Et";
+            this.btSeciliKayitiiptalet.Visible = false;
+            this.btSeciliKayitiiptalet.Click += new System.EventHandler(this.btSeciliKayitiiptalet_Click);
+            // 
+            // dgBugununRaporu
+            // 
+            this.dgBugununRaporu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgBugununRaporu.MainView = this.gridSMSRaporu;
+            // 
+            // tbGrupIslemleri
+            // 
+            this.tbGrupIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelGruplariGoruntule,
+            this.Lgrupislemleri});
+            this.tbGrupIslemleri.Text = "Grup İşlemleri";
+            // 
+            // Lgrupislemleri
+            // 
+            this.Lgrupislemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Lgrupislemleri.Text = "Grup İşlemleri";
+            // 
+            // panelGruplariGoruntule
+            // 
+            this.panelGruplariGoruntule.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.btGruplariIndir,
+            this.BTgrupekle,
+            this.BTgrupsil,
+            this.dgGruplar,
+            this.dgGrupDetay,
+            this.label2,
+            this.CBsecilenleriaktar,
+            this.BTexceleaktar});
+            this.panelGruplariGoruntule.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // btGruplariIndir
+            // 
+            this.btGruplariIndir.Location = new System.Drawing.Point(10, 8);
+            this.btGruplariIndir.Size = new System.Drawing.Size(120, 26);
+            this.btGruplariIndir.Text = "Grupları İndir";
+            this.btGruplariIndir.Click += new System.EventHandler(this.btGruplariIndir_Click);
+            // 
+            // BTgrupekle
+            // 
+            this.BTgrupekle.Location = new System.Drawing.Point(140, 8);
+            this.BTgrupekle.Size = new System.Drawing.Size(100, 26);
+            this.BTgrupekle.Text = "Grup Ekle";
+            this.BTgrupekle.Click += new System.EventHandler(this.BTgrupekle_Click);
+            // 
+            // BTgrupsil
+            // 
+            this.BTgrupsil.Location = new System.Drawing.Point(250, 8);
+            this.BTgrupsil.Size = new System.Drawing.Size(100, 26);
+            this.BTgrupsil.Text = "Grup Sil";
+            this.BTgrupsil.Click += new System.EventHandler(this.BTgrupsil_Click);
+            // 
+            // dgGruplar
+            // 
+            this.dgGruplar.Location = new System.Drawing.Point(10, 42);
+            this.dgGruplar.MainView = this.gridGruplar;
+            this.dgGruplar.Size = new System.Drawing.Size(250, 320);
+            // 
+            // dgGrupDetay
+            // 
+            this.dgGrupDetay.Location = new System.Drawing.Point(270, 42);
+            this.dgGrupDetay.MainView = this.gridGrupDetay;
+            this.dgGrupDetay.Size = new System.Drawing.Size(620, 320);
+            // 
+            // gridGrupDetay
+            // 
+            this.gridGrupDetay.OptionsSelection.MultiSelect = true;
+            this.gridGrupDetay.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView1_ShowGridMenu);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(270, 373);
+            this.label2.Text = "Seçilenleri şu gruba aktar :";
+            // 
+            // CBsecilenleriaktar
+            // 
+            this.CBsecilenleriaktar.Location = new System.Drawing.Point(430, 370);
+            this.CBsecilenleriaktar.Size = new System.Drawing.Size(200, 20);
+            this.CBsecilenleriaktar.SelectedIndexChanged += new System.EventHandler(this.CBsecilenleriaktar_SelectedIndexChanged);
+            // 
+            // BTexceleaktar
+            // 
+            this.BTexceleaktar.Location = new System.Drawing.Point(760, 368);
+            this.BTexceleaktar.Size = new System.Drawing.Size(130, 26);
+            this.BTexceleaktar.Text = "Excel'e Aktar";
+            this.BTexceleaktar.Click += new System.EventHandler(this.BTexceleaktar_Click);
+            // 
+            // tbWebBrowser
+            // 
+            this.tbWebBrowser.Controls.Add(this.webBrowseCtrl);
+            this.tbWebBrowser.Text = "Web";
+            // 
+            // webBrowseCtrl
+            // 
+            this.webBrowseCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // tbOrjinatorIslemleri
+            // 
+            this.tbOrjinatorIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelOrjinatorIslemleri,
+            this.Lorjinatorislemleri});
+            this.tbOrjinatorIslemleri.Text = "Orjinatörler";
+            // 
+            // Lorjinatorislemleri
+            // 
+            this.Lorjinatorislemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Lorjinatorislemleri.Text = "Orjinatör İşlemleri";
+            // 
+            // panelOrjinatorIslemleri
+            // 
+            this.panelOrjinatorIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.btOrjinatorIndir,
+            this.dgOrjinatorlerim,
+            this.gbOrjiIslemleri});
+            this.panelOrjinatorIslemleri.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // btOrjinatorIndir
+            // 
+            this.btOrjinatorIndir.Location = new System.Drawing.Point(10, 8);
+            this.btOrjinatorIndir.Size = new System.Drawing.Size(140, 26);
+            this.btOrjinatorIndir.Text = "Orjinatörleri İndir";
+            this.btOrjinatorIndir.Click += new System.EventHandler(this.btOrjinatorIndir_Click);
+            // 
+            // dgOrjinatorlerim
+            // 
+            this.dgOrjinatorlerim.Location = new System.Drawing.Point(10, 42);
+            this.dgOrjinatorlerim.MainView = this.gridOrjinatorlerim;
+            this.dgOrjinatorlerim.Size = new System.Drawing.Size(500, 340);
+            // 
+            // gbOrjiIslemleri
+            // 
+            this.gbOrjiIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.Lorjinatoradi,
+            this.txorjinator,
+            this.Lorjinatoraciklamasi,
+            this.rtaciklama,
+            this.btorjinatortamam});
+            this.gbOrjiIslemleri.Location = new System.Drawing.Point(520, 42);
+            this.gbOrjiIslemleri.Size = new System.Drawing.Size(370, 250);
+            this.gbOrjiIslemleri.Text = "Orjinatör Ekle";
+            // 
+            // Lorjinatoradi
+            // 
+            this.Lorjinatoradi.Location = new System.Drawing.Point(10, 38);
+            this.Lorjinatoradi.Text = "Orjinatör Adı :";
+            // 
+            // txorjinator
+            // 
+            this.txorjinator.Location = new System.Drawing.Point(110, 35);
+            this.txorjinator.Size = new System.Drawing.Size(245, 20);
+            // 
+            // Lorjinatoraciklamasi
+            // 
+            this.Lorjinatoraciklamasi.Location = new System.Drawing.Point(10, 68);
+            this.Lorjinatoraciklamasi.Text = "Açıklama :";
+            // 
+            // rtaciklama
+            // 
+            this.rtaciklama.Location = new System.Drawing.Point(110, 65);
+            this.rtaciklama.Size = new System.Drawing.Size(245, 130);
+            // 
+            // btorjinatortamam
+            // 
+            this.btorjinatortamam.Location = new System.Drawing.Point(110, 205);
+            this.btorjinatortamam.Size = new System.Drawing.Size(100, 28);
+            this.btorjinatortamam.Text = "Ekle";
+            this.btorjinatortamam.Click += new System.EventHandler(this.btorjinatortamam_Click);
+            // 
+            // tbSablonIslemleri
+            // 
+            this.tbSablonIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelSablonIslemleri,
+            this.Lsablonislemleri});
+            this.tbSablonIslemleri.Text = "Şablonlar";
+            // 
+            // Lsablonislemleri
+            // 
+            this.Lsablonislemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Lsablonislemleri.Text = "Şablon İşlemleri";
+            // 
+            // panelSablonIslemleri
+            // 
+            this.panelSablonIslemleri.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.btSablonlariIndir,
+            this.Lsablonlar,
+            this.LBsablonlar,
+            this.Lduzenleme,
+            this.RTsablonicerik,
+            this.Lsablonkaraktersayisi,
+            this.CBsablonturkce,
+            this.BTsablondegistir,
+            this.BTsablonsil,
+            this.BTsablonmesajikullan});
+            this.panelSablonIslemleri.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // btSablonlariIndir
+            // 
+            this.btSablonlariIndir.Location = new System.Drawing.Point(10, 8);
+            this.btSablonlariIndir.Size = new System.Drawing.Size(140, 26);
+            this.btSablonlariIndir.Text = "Şablonları İndir";
+            this.btSablonlariIndir.Click += new System.EventHandler(this.btSablonlariIndir_Click);
+            // 
+            // Lsablonlar
+            // 
+            this.Lsablonlar.Location = new System.Drawing.Point(10, 45);
+            this.Lsablonlar.Text = "Şablonlar :";
+            // 
+            // LBsablonlar
+            // 
+            this.LBsablonlar.Location = new System.Drawing.Point(10, 68);
+            this.LBsablonlar.Size = new System.Drawing.Size(250, 310);
+            this.LBsablonlar.SelectedIndexChanged += new System.EventHandler(this.LBsablonlar_SelectedIndexChanged);
+            // 
+            // Lduzenleme
+            // 
+            this.Lduzenleme.Location = new System.Drawing.Point(280, 45);
+            this.Lduzenleme.Text = "Şablon İçeriği :";
+            // 
+            // RTsablonicerik
+            // 
+            this.RTsablonicerik.Location = new System.Drawing.Point(280, 68);
+            this.RTsablonicerik.Size = new System.Drawing.Size(450, 200);
+            this.RTsablonicerik.TextChanged += new System.EventHandler(this.RTsablonicerik_TextChanged);
+            // 
+            // Lsablonkaraktersayisi
+            // 
+            this.Lsablonkaraktersayisi.Location = new System.Drawing.Point(280, 273);
+            this.Lsablonkaraktersayisi.Size = new System.Drawing.Size(250, 20);
+            this.Lsablonkaraktersayisi.Text = "Boy : 0 - Karakter : 0";
+            // 
+            // CBsablonturkce
+            // 
+            this.CBsablonturkce.Location = new System.Drawing.Point(280, 298);
+            this.CBsablonturkce.Text = "Türkçe";
+            this.CBsablonturkce.CheckedChanged += new System.EventHandler(this.RTsablonicerik_TextChanged);
+            // 
+            // BTsablondegistir
+            // 
+            this.BTsablondegistir.Location = new System.Drawing.Point(280, 330);
+            this.BTsablondegistir.Size = new System.Drawing.Size(100, 28);
+            this.BTsablondegistir.Text = "Değiştir";
+            this.BTsablondegistir.Click += new System.EventHandler(this.BTsablondegistir_Click);
+            // 
+            // BTsablonsil
+            // 
+            this.BTsablonsil.Location = new System.Drawing.Point(390, 330);
+            this.BTsablonsil.Size = new System.Drawing.Size(100, 28);
+            this.BTsablonsil.Text = "Sil";
+            this.BTsablonsil.Click += new System.EventHandler(this.BTsablonsil_Click);
+            // 
+            // BTsablonmesajikullan
+            // 
+            this.BTsablonmesajikullan.Location = new System.Drawing.Point(500, 330);
+            this.BTsablonmesajikullan.Size = new System.Drawing.Size(130, 28);
+            this.BTsablonmesajikullan.Text = "Mesajı Kullan";
+            this.BTsablonmesajikullan.Click += new System.EventHandler(this.BTsablonmesajikullan_Click);
+            // 
+            // tbIstekHataBildir
+            // 
+            this.tbIstekHataBildir.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.panelIstekHataBildir,
+            this.Listekhatabildir});
+            this.tbIstekHataBildir.Text = "İstek - Hata";
+            // 
+            // Listekhatabildir
+            // 
+            this.Listekhatabildir.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Listekhatabildir.Text = "İstek - Hata Bildir";
+            // 
+            // panelIstekHataBildir
+            // 
+            this.panelIstekHataBildir.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.Listekmesaj,
+            this.cbKonu,
+            this.rtIstekMesaj,
+            this.btIstekGonder});
+            this.panelIstekHataBildir.Dock = System.Windows.Forms.DockStyle.Fill;
+            // 
+            // Listekmesaj
+            // 
+            this.Listekmesaj.Location = new System.Drawing.Point(20, 18);
+            this.Listekmesaj.Size = new System.Drawing.Size(120, 20);
+            this.Listekmesaj.Text = "Konu ve Mesajınız :";
+            // 
+            // cbKonu
+            // 
+            this.cbKonu.Location = new System.Drawing.Point(150, 15);
+            this.cbKonu.Properties.Items.AddRange(new object[] {
+            "İstek",
+            "Hata"});
+            this.cbKonu.SelectedIndex = 0;
+            this.cbKonu.Size = new System.Drawing.Size(200, 20);
+            // 
+            // rtIstekMesaj
+            // 
+            this.rtIstekMesaj.Location = new System.Drawing.Point(150, 45);
+            this.rtIstekMesaj.Size = new System.Drawing.Size(500, 250);
+            // 
+            // btIstekGonder
+            // 
+            this.btIstekGonder.Location = new System.Drawing.Point(150, 305);
+            this.btIstekGonder.Size = new System.Drawing.Size(120, 30);
+            this.btIstekGonder.Text = "Gönder";
+            this.btIstekGonder.Click += new System.EventHandler(this.btIstekGonder_Click);
+            // 
+            // sagtikGrid
+            // 
+            this.sagtikGrid.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.kişiEkleToolStripMenuItem,
+            this.seperator3,
+            this.kişiDüzenleToolStripMenuItem,
+            this.seperator2,
+            this.kişiSilToolStripMenuItem,
+            this.seperator1,
+            this.excelKişiEkleToolStripMenuItem});
+            // 
+            // kişiEkleToolStripMenuItem
+            // 
+            this.kişiEkleToolStripMenuItem.Text = "Kişi Ekle";
+            this.kişiEkleToolStripMenuItem.Click += new System.EventHandler(this.kişiEkleToolStripMenuItem_Click);
+            // 
+            // kişiDüzenleToolStripMenuItem
+            // 
+            this.kişiDüzenleToolStripMenuItem.Text = "Kişi Düzenle";
+            this.kişiDüzenleToolStripMenuItem.Click += new System.EventHandler(this.kişiDüzenleToolStripMenuItem_Click);
+            // 
+            // kişiSilToolStripMenuItem
+            // 
+            this.kişiSilToolStripMenuItem.Text = "Kişi Sil";
+            this.kişiSilToolStripMenuItem.Click += new System.EventHandler(this.kişiSilToolStripMenuItem_Click);
+            // 
+            // excelKişiEkleToolStripMenuItem
+            // 
+            this.excelKişiEkleToolStripMenuItem.Text = "Excel'den Kişi Ekle";
+            this.excelKişiEkleToolStripMenuItem.Click += new System.EventHandler(this.excelKişiEkleToolStripMenuItem_Click);
+            // 
+            // sab_menu
+            // 
+            this.sab_menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.şablonuEkleToolStripMenuItem,
+            this.sabln_combobox,
+            this.şablonuKaydetToolStripMenuItem});
+            // 
+            // şablonuEkleToolStripMenuItem
+            // 
+            this.şablonuEkleToolStripMenuItem.Text = "Şablonu Ekle";
+            this.şablonuEkleToolStripMenuItem.Click += new System.EventHandler(this.şablonuEkleToolStripMenuItem_Click);
+            // 
+            // sabln_combobox
+            // 
+            this.sabln_combobox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            // 
+            // şablonuKaydetToolStripMenuItem
+            // 
+            this.şablonuKaydetToolStripMenuItem.Text = "Şablonu Kaydet";
+            this.şablonuKaydetToolStripMenuItem.Click += new System.EventHandler(this.şablonuKaydetToolStripMenuItem_Click);
+            // 
+            // kay_
+            // 
+            this.kay_.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Sablonteklismsicinkullan,
+            this.Sabloncoklusmsicinkullan,
+            this.Sablongrubasmsicinkullan,
+            this.Sablonexcelsmsicinkullan});
+            this.kay_.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.kay__ItemClicked);
+            // 
+            // Sablonteklismsicinkullan
+            // 
+            this.Sablonteklismsicinkullan.Text = "Tek Numaraya SMS için kullan";
+            // 
+            // Sabloncoklusmsicinkullan
+            // 
+            this.Sabloncoklusmsicinkullan.Text = "Çok Numaraya SMS için kullan";
+            // 
+            // Sablongrubasmsicinkullan
+            // 
+            this.Sablongrubasmsicinkullan.Text = "Grup SMS için kullan";
+            // 
+            // Sablonexcelsmsicinkullan
+            // 
+            this.Sablonexcelsmsicinkullan.Text = "Excel SMS için kullan";
+            // 
+            // hataver
+            // 
+            this.hataver.ContainerControl = this;
+            // 
+            // butoneneabled
+            // 
+            this.butoneneabled.Interval = 3000;
+            this.butoneneabled.Tick += new System.EventHandler(this.butoneneabled_Tick);
+            // 
+            // MainForm
+            // 
+            this.ClientSize = new System.Drawing.Size(912, 640);
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.rbDurumCubugu);
+            this.Controls.Add(this.ribbonCtrl);
+            this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "SMS Gönderim Programı";
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonCtrl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firsdate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firsdate.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seconddate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seconddate.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
+            this.tabControl.ResumeLayout(false);
+            this.tbAnasayfa.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelAnasayfa)).EndInit();
+            this.panelAnasayfa.ResumeLayout(false);
+            this.panelAnasayfa.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PLogo)).EndInit();
+            this.tbTekNumarayaGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelTekNumarayaGonder)).EndInit();
+            this.panelTekNumarayaGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cbTEKzamanasim.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpTEKtarih.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpTEKtarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbTEKileritarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbTEKturkce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtTEKmesaj.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbTEKorginator.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txTEKtelno.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbTEKrehbernolar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridTEKrehbernolar)).EndInit();
+            this.tbCokNumaraGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelCokNumarayaGonder)).EndInit();
+            this.panelCokNumarayaGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cbCOKzamanasim.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpCOKtarih.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpCOKtarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtCOKnumaralar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbCOKileritarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbCOKturkce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtCOKmesaj.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbCOKorginator.Properties)).EndInit();
+            this.tbGrubaGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelGrubaSMSGonder)).EndInit();
+            this.panelGrubaSMSGonder.ResumeLayout(false);
+            this.panelGrubaSMSGonder.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cbGSMSzamanasim.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvGSMSsecilenler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvGSMSkayitlar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGSMSkayitlar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpGSMStarih.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpGSMStarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbGSMSileritarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbGSMSturkce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtGSMSmesaj.Properties)).EndInit();
+            this.hitabmn1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cbGSMSgruplar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbGSMSorginator.Properties)).EndInit();
+            this.tbExceldenGonder.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelExceldenSMSGonder)).EndInit();
+            this.panelExceldenSMSGonder.ResumeLayout(false);
+            this.panelExceldenSMSGonder.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.cbESMSzamanasim.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpESMStarih.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtpESMStarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvESMSveriler)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewExcelSms)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbESMSileritarih.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbESMSturkce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtESMSmesaj.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbESMSnumarasutunu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbESMSorginator.Properties)).EndInit();
+            this.tbBugununMesajRaporu.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgBugununRaporu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridSMSRaporu)).EndInit();
+            this.tbGrupIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelGruplariGoruntule)).EndInit();
+            this.panelGruplariGoruntule.ResumeLayout(false);
+            this.panelGruplariGoruntule.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.CBsecilenleriaktar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgGrupDetay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGrupDetay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgGruplar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridGruplar)).EndInit();
+            this.tbWebBrowser.ResumeLayout(false);
+            this.tbOrjinatorIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelOrjinatorIslemleri)).EndInit();
+            this.panelOrjinatorIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gbOrjiIslemleri)).EndInit();
+            this.gbOrjiIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.rtaciklama.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txorjinator.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgOrjinatorlerim)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridOrjinatorlerim)).EndInit();
+            this.tbSablonIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelSablonIslemleri)).EndInit();
+            this.panelSablonIslemleri.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.CBsablonturkce.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RTsablonicerik.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LBsablonlar)).EndInit();
+            this.tbIstekHataBildir.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panelIstekHataBildir)).EndInit();
+            this.panelIstekHataBildir.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.cbKonu.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rtIstekMesaj.Properties)).EndInit();
+            this.sagtikGrid.ResumeLayout(false);
+            this.sab_menu.ResumeLayout(false);
+            this.kay_.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.hataver)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
     }
 }
