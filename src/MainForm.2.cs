@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -8,15 +10,15 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTab;
+using DevExpress.XtraEditors.DXErrorProvider;
+using Microsoft.VisualBasic;
 
 namespace alnoTra
 {
@@ -303,12 +305,12 @@ namespace alnoTra
                                         {
                                             if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, cbeskcellvalue).ToString(), out sonuc_))
                                             {
-                                                StringBuilder stringbuoz = new StringBuilder(mesaj03);
+                                                StringBuilder stringbuoz = new StringBuilder(rtESMSmesaj.Text);
                                                 foreach (string item in cbESMSnumarasutunu.Properties.Items)
                                                 {
                                                     stringbuoz.Replace("[" + item + "]", gridViewExcelSms.GetRowCellValue(i2, item).ToString());
                                                 }
-                                                stb.Append("<telmesaj><tel>" + sonuc_ + "</tel><mesaj>" + islem.KodaCevir(islem.MesajDuzelt(stringbuoz.ToString())) + "</mesaj><telmesaj>");
+                                                stb.Append("<telmesaj><tel>" + sonuc_ + "</tel><mesaj>" + islem.KodaCevir(islem.MesajDuzelt(stringbuoz.ToString())) + "</mesaj></telmesaj>");
                                                 numaraadeti++;
                                             }
                                             if (numaraadeti % 10000 == 0 && numaraadeti > 0)
@@ -496,7 +498,7 @@ namespace alnoTra
                 splashScreenManager.CloseWaitForm();
             }
         }
-        public void GrupVTIslemleri(string grupislemturu, string kayitsayisi, string query)
+        public void GrupVTIslemleri(string grupislemturu, string kayitsayisi, string query, params object[] degerler)
         {
             string islemturu = "";
             if (grupislemturu == "update")
@@ -513,7 +515,7 @@ namespace alnoTra
             }
             if (islem.SoruSor(kayitsayisi + " " + islemturu))
             {
-                if (islem.insert_update(query) > 0)
+                if (islem.insert_update(query, degerler) > 0)
                 {
                     islem.BilgiGoster(kayitsayisi + " Adet " + islemturu + " işlemi Başarılı.");
                     GruplariGosterMain();
@@ -564,6 +566,410 @@ namespace alnoTra
                     btGSMStumunusec.Enabled = (gridGSMSkayitlar.RowCount > 0);
                     splashScreenManager.CloseWaitForm();
                 }
+            }
+        }
+            private void CevapCozumle(string cevap)
+        {
+            if (cevap == "2")
+                islem.HataGoster("İnternet bağlantınızı kontrol ediniz!");
+            else if (cevap.StartsWith("1:"))
+            {
+                islem.BilgiGoster("SMS gönderiminiz alındı.\nGönderim No : " + cevap.Substring(2));
+                BakiyeYenile();
+            }
+            else
+                islem.HataGoster(cevap);
+        }
+        private void CevapsCozumle(string cevaplar)
+        {
+            List<string> gidenler = new List<string>();
+            string hatalar = "";
+            foreach (string cevap in cevaplar.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (cevap.StartsWith("1:"))
+                    gidenler.Add(cevap.Substring(2));
+                else
+                    hatalar += "\n" + (cevap == "2" ? "İnternet bağlantınızı kontrol ediniz!" : cevap);
+            }
+            string mesaj = gidenler.Count + " parça gönderildi." + (gidenler.Count > 0 ? "\nGönderim No : " + string.Join(", ", gidenler) : "") + hatalar;
+            if (gidenler.Count > 0)
+            {
+                islem.BilgiGoster(mesaj);
+                BakiyeYenile();
+            }
+            else
+                islem.HataGoster(mesaj);
+        }
+        private void BakiyeYenile()
+        {
+            sms.KullaniciBilgi(sms.Kno, sms.Kulad, sms.Sifre);
+            ustKalanSMS.Caption = sms.KalanSms;
+        }
+        private void barBakiyeYenile_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            BakiyeYenile();
+        }
+        private void cbTEKrehbernolar_EditValueChanged(object sender, EventArgs e)
+        {
+            if (cbTEKrehbernolar.EditValue != null)
+                txTEKtelno.Text = cbTEKrehbernolar.EditValue.ToString();
+        }
+        private void btGSMStumunusec_Click(object sender, EventArgs e)
+        {
+            gridGSMSkayitlar.SelectAll();
+        }
+        private void btGSMSgondericeklereekle_Click(object sender, EventArgs e)
+        {
+            foreach (int satir in gridGSMSkayitlar.GetSelectedRows())
+            {
+                string numara = Convert.ToString(gridGSMSkayitlar.GetRowCellValue(satir, "numara"));
+                if (dgvGSMSsecilenler.Rows.Cast<DataGridViewRow>().All(r => Convert.ToString(r.Cells[2].Value) != numara))
+                    dgvGSMSsecilenler.Rows.Add(gridGSMSkayitlar.GetRowCellValue(satir, "ad"), gridGSMSkayitlar.GetRowCellValue(satir, "soyad"), numara);
+            }
+        }
+        private void hitabmn1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            rtGSMSmesaj.SelectedText = e.ClickedItem == adEkleToolStripMenuItem ? "[ad]" : "[soyad]";
+        }
+        private void rtGSMSmesaj_TextChanged(object sender, EventArgs e)
+        {
+            LGSMSsmsadeti.Text = islem.mesajhesapla(rtGSMSmesaj.Text, cbGSMSturkce.Checked);
+        }
+        private void btGSMSgonder_Click(object sender, EventArgs e)
+        {
+            int kisiadeti = dgvGSMSsecilenler.Rows.Count;
+            if (Convert.ToInt64(sms.KalanSms) < kisiadeti)
+            {
+                islem.HataGoster("Bakiyeniz yeterli değil!");
+                return;
+            }
+            hataver.ClearErrors();
+            if (string.IsNullOrEmpty(rtGSMSmesaj.Text))
+                hataver.SetError(rtGSMSmesaj, "Mesajınız boş!", ErrorType.Critical);
+            else if (kisiadeti < 1)
+                hataver.SetError(dgvGSMSsecilenler, "Gönderilecek kişi seçilmemiş!", ErrorType.Critical);
+            else if (cbGSMSorginator.SelectedIndex < 0)
+                hataver.SetError(cbGSMSorginator, "Orjinatör Seçiniz!", ErrorType.Critical);
+            else
+            {
+                sms.ClearVariables();
+                sms.Gonderen = cbGSMSorginator.Text;
+                sms.Tur = (cbGSMSturkce.Checked ? "Turkce" : "Normal");
+                sms.Zaman = (cbGSMSileritarih.Checked ? dtpGSMStarih.Text : "Hemen");
+                var gsaat = Convert.ToInt16(cbGSMSzamanasim.Text.Split(' ')[0]);
+                sms.Zamanasimi = (cbGSMSileritarih.Checked ? Convert.ToDateTime(dtpGSMStarih.Text) : DateTime.Now).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss");
+                rtGSMSmesaj.Text = islem.MesajDuzelt(rtGSMSmesaj.Text);
+                rtGSMSmesaj_TextChanged(e, e);
+                string mesaj = "";
+                mesaj += "Numara Adeti : '" + kisiadeti + "'\n\n";
+                mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
+                mesaj += "Mesaj : " + rtGSMSmesaj.Text + "\n\n";
+                var temp = LGSMSsmsadeti.Text.Split('-')[0].Trim();
+                temp = temp.Split(':')[1].Trim();
+                mesaj += "Mesaj Boyu : '" + LGSMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * kisiadeti) + " SMS'\n\n";
+                mesaj += "Gönderim Şekli : 'Gruba SMS - " + sms.Tur + "'\n\n";
+                mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
+                mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
+                mesaj += "SMS Gönderimi Başlasın mı?";
+                if (islem.SoruSor(mesaj))
+                {
+                    sms.Zaman = sms.Zaman.Replace("Hemen", "");
+                    bool kisisel = rtGSMSmesaj.Text.Contains("[ad]") || rtGSMSmesaj.Text.Contains("[soyad]");
+                    StringBuilder gonderim = new StringBuilder();
+                    string sonuc;
+                    foreach (DataGridViewRow satir in dgvGSMSsecilenler.Rows)
+                    {
+                        if (!islem.numaravalidmi(Convert.ToString(satir.Cells[2].Value), out sonuc))
+                            continue;
+                        if (kisisel)
+                            gonderim.Append("<telmesaj><tel>" + sonuc + "</tel><mesaj>" + islem.KodaCevir(rtGSMSmesaj.Text.Replace("[ad]", Convert.ToString(satir.Cells[0].Value)).Replace("[soyad]", Convert.ToString(satir.Cells[1].Value))) + "</mesaj></telmesaj>");
+                        else
+                            gonderim.Append(sonuc + ",");
+                    }
+                    sms.Mesaj = islem.KodaCevir(rtGSMSmesaj.Text);
+                    CevapCozumle(kisisel ? sms.GonderNN(gonderim.ToString()) : sms.Gonder1N(gonderim.ToString()));
+                    barGrubaGonder.PerformClick();
+                }
+            }
+        }
+        private void barBugununRaporu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            RaporGoster(DateTime.Now.ToString("yyyy-MM-dd"), DateTime.Now.ToString("yyyy-MM-dd"));
+        }
+        private void barikitarihiRaporu_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            RaporGoster(TarihMetni(barfirstdate.EditValue), TarihMetni(barseconddate.EditValue));
+        }
+        private static string TarihMetni(object tarih)
+        {
+            return tarih is DateTime ? ((DateTime)tarih).ToString("yyyy-MM-dd") : Convert.ToString(tarih);
+        }
+        private void RaporGoster(string tarih1, string tarih2)
+        {
+            EnabledFalse();
+            sms.RaporAl(dgBugununRaporu, gridSMSRaporu, tarih1, tarih2);
+            btSeciliKayitiiptalet.Visible = false;
+            tabControl.SelectedTabPage = tbBugununMesajRaporu;
+            butoneneabled.Start();
+        }
+        private void barIleriTarihRapor_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            EnabledFalse();
+            sms.IleriTarihRaporAl(dgBugununRaporu, gridSMSRaporu);
+            btSeciliKayitiiptalet.Visible = true;
+            tabControl.SelectedTabPage = tbBugununMesajRaporu;
+            butoneneabled.Start();
+        }
+        private void btSeciliKayitiiptalet_Click(object sender, EventArgs e)
+        {
+            bool success;
+            sms.IptalEt(Convert.ToString(gridSMSRaporu.GetFocusedRowCellValue("ozelkod")), out success);
+            if (success)
+            {
+                barIleriTarihRapor_ItemClick(sender, null);
+                BakiyeYenile();
+            }
+        }
+        private void butoneneabled_Tick(object sender, EventArgs e)
+        {
+            EnabledTrue();
+            butoneneabled.Stop();
+        }
+        private void GruplariGosterMain()
+        {
+            diger.GruplariGoster(dgGruplar, gridGruplar, cbTEKrehbernolar, cbGSMSgruplar);
+            if (guncelgrup != "")
+                dgGrupDetay.DataSource = islem.select_sorgusu("Select * from gruplar where kullanicino=? and grupadi=?", sms.Kno, guncelgrup);
+        }
+        private void btGruplariIndir_Click(object sender, EventArgs e)
+        {
+            diger.GrupIndir(dgGruplar, gridGruplar);
+            GruplariGosterMain();
+        }
+        private bool KisiSor(ref string ad, ref string soyad, ref string numara, ref string aciklama)
+        {
+            ad = Interaction.InputBox("Adı :", "Kişi", ad);
+            if (ad == "")
+                return false;
+            soyad = Interaction.InputBox("Soyadı :", "Kişi", soyad);
+            if (soyad == "")
+                return false;
+            numara = Interaction.InputBox("Cep Telefonu :", "Kişi", numara);
+            if (numara == "")
+                return false;
+            if (!islem.numaravalidmi(numara, out numara))
+            {
+                islem.HataGoster("Cep Telefonu formatı yanlış!");
+                return false;
+            }
+            aciklama = Interaction.InputBox("Açıklama :", "Kişi", aciklama);
+            return aciklama != "";
+        }
+        private void KisiEkle(string grupadi)
+        {
+            string ad = "", soyad = "", numara = "", aciklama = "";
+            if (KisiSor(ref ad, ref soyad, ref numara, ref aciklama))
+                GrupVTIslemleri("insert", "1", "insert into gruplar(numara,ad,soyad,aciklama,grupadi,kullanicino) values (?,?,?,?,?,?)", numara, ad, soyad, aciklama, grupadi, sms.Kno);
+        }
+        private void BTgrupekle_Click(object sender, EventArgs e)
+        {
+            string grupadi = Interaction.InputBox("Grup Adı :", "Grup Ekle", "");
+            if (grupadi != "")
+                KisiEkle(grupadi);
+        }
+        private void kişiEkleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            KisiEkle(guncelgrup);
+        }
+        private void kişiDüzenleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int satir = gridGrupDetay.FocusedRowHandle;
+            string ad = Convert.ToString(gridGrupDetay.GetRowCellValue(satir, "ad"));
+            string soyad = Convert.ToString(gridGrupDetay.GetRowCellValue(satir, "soyad"));
+            string numara = Convert.ToString(gridGrupDetay.GetRowCellValue(satir, "numara"));
+            string aciklama = Convert.ToString(gridGrupDetay.GetRowCellValue(satir, "aciklama"));
+            if (KisiSor(ref ad, ref soyad, ref numara, ref aciklama))
+                GrupVTIslemleri("update", "1", "Update gruplar set ad=?,soyad=?,numara=?,aciklama=? where ids=?", ad, soyad, numara, aciklama, gridGrupDetay.GetRowCellValue(satir, "ids"));
+        }
+        private void excelKişiEkleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog ofd = new OpenFileDialog())
+            {
+                ofd.Filter = " (*.xls)|*.xls|(*.xlsx)|*.xlsx";
+                if (ofd.ShowDialog() != DialogResult.OK)
+                    return;
+                DataTable sayfa = exceliceriksms.SayfalariOku(ofd.FileName, Path.GetExtension(ofd.FileName)).Tables[0];
+                Func<DataRow, string, string> hucre = (r, sutun) => sayfa.Columns.Contains(sutun) ? Convert.ToString(r[sutun]).Trim() : "";
+                string numara;
+                var kisiler = sayfa.Rows.Cast<DataRow>().Where(r => islem.numaravalidmi(hucre(r, "numara"), out numara)).ToList();
+                if (kisiler.Count < 1 || !islem.SoruSor(kisiler.Count + " Kayıt Eklenmesi"))
+                    return;
+                foreach (DataRow r in kisiler)
+                {
+                    islem.numaravalidmi(hucre(r, "numara"), out numara);
+                    islem.insert_update("insert into gruplar(numara,ad,soyad,aciklama,grupadi,kullanicino) values (?,?,?,?,?,?)", numara, hucre(r, "ad"), hucre(r, "soyad"), hucre(r, "aciklama"), guncelgrup, sms.Kno);
+                }
+                islem.BilgiGoster(kisiler.Count + " Adet Kayıt Eklenmesi işlemi Başarılı.");
+                GruplariGosterMain();
+            }
+        }
+        private void BTgrupsil_Click(object sender, EventArgs e)
+        {
+            if (guncelgrup != "")
+                GrupVTIslemleri("delete", gridGrupDetay.DataRowCount.ToString(), "Delete from gruplar where kullanicino=? and grupadi=?", sms.Kno, guncelgrup);
+        }
+        private void OrjinatorIslemleri(bool cekim)
+        {
+            diger.OrjinatorleriAl(dgOrjinatorlerim, cekim);
+            foreach (ComboBoxEdit cb in new[] { cbTEKorginator, cbCOKorginator, cbGSMSorginator, cbESMSorginator })
+            {
+                cb.Properties.Items.Clear();
+                foreach (object orjinator in diger.Orginators.Properties.Items)
+                    cb.Properties.Items.Add(orjinator);
+            }
+        }
+        private void barOrjinatorGoruntule_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            tabControl.SelectedTabPage = tbOrjinatorIslemleri;
+        }
+        private void btOrjinatorIndir_Click(object sender, EventArgs e)
+        {
+            OrjinatorIslemleri(true);
+        }
+        private void btorjinatortamam_Click(object sender, EventArgs e)
+        {
+            hataver.ClearErrors();
+            if (txorjinator.Text.Trim() == "")
+            {
+                hataver.SetError(txorjinator, "Orjinatör adı boş!", ErrorType.Critical);
+                return;
+            }
+            diger.OrjinatorEkle(txorjinator.Text.Trim(), rtaciklama.Text);
+            txorjinator.Text = "";
+            rtaciklama.Text = "";
+            OrjinatorIslemleri(true);
+        }
+        private void barSablonIslemleri_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            tabControl.SelectedTabPage = tbSablonIslemleri;
+        }
+        private void btSablonlariIndir_Click(object sender, EventArgs e)
+        {
+            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, true);
+        }
+        private void LBsablonlar_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (LBsablonlar.SelectedIndex > -1)
+                RTsablonicerik.Text = sablonx[LBsablonlar.SelectedIndex];
+        }
+        private void RTsablonicerik_TextChanged(object sender, EventArgs e)
+        {
+            Lsablonkaraktersayisi.Text = islem.mesajhesapla(RTsablonicerik.Text, CBsablonturkce.Checked);
+        }
+        private void SablonKaydet(string sablonismi, string sablon)
+        {
+            islem.insert_update("Update sablonlar set sablon=? where kullanicino=? and sablonismi=?", sablon, sms.Kno, sablonismi);
+            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+        }
+        private void BTsablondegistir_Click(object sender, EventArgs e)
+        {
+            if (LBsablonlar.SelectedIndex > -1)
+                SablonKaydet(LBsablonlar.SelectedItem.ToString(), RTsablonicerik.Text);
+        }
+        private void BTsablonsil_Click(object sender, EventArgs e)
+        {
+            if (LBsablonlar.SelectedIndex > -1 && islem.SoruSor("'" + LBsablonlar.SelectedItem + "' şablonu silinsin mi?"))
+            {
+                islem.insert_update("Delete from sablonlar where kullanicino=? and sablonismi=?", sms.Kno, LBsablonlar.SelectedItem.ToString());
+                RTsablonicerik.Text = "";
+                diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+            }
+        }
+        private void BTsablonmesajikullan_Click(object sender, EventArgs e)
+        {
+            kay_.Show(BTsablonmesajikullan, new Point(0, BTsablonmesajikullan.Height));
+        }
+        private void kay__ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+            string sablon = RTsablonicerik.Text;
+            if (e.ClickedItem == Sablonteklismsicinkullan)
+            {
+                barTekNumaraGonder.PerformClick();
+                rtTEKmesaj.Text = sablon;
+            }
+            else if (e.ClickedItem == Sabloncoklusmsicinkullan)
+            {
+                barCokNumaraGonder.PerformClick();
+                rtCOKmesaj.Text = sablon;
+            }
+            else if (e.ClickedItem == Sablonexcelsmsicinkullan)
+            {
+                barExceldenGonder.PerformClick();
+                rtESMSmesaj.Text = sablon;
+            }
+            else
+            {
+                // the group screen keeps the people already chosen there (btGSMSsablonkullan)
+                tabControl.SelectedTabPage = tbGrubaGonder;
+                rtGSMSmesaj.Text = sablon;
+            }
+        }
+        private void btGSMSsablonkullan_Click(object sender, EventArgs e)
+        {
+            tabControl.SelectedTabPage = tbSablonIslemleri;
+        }
+        private void sablonkaydet_Click(object sender, EventArgs e)
+        {
+            olagansablon = sender == btTEKsablonkaydet ? rtTEKmesaj : sender == btCOKsablonkaydet ? rtCOKmesaj : rtESMSmesaj;
+            Control buton = (Control)sender;
+            sab_menu.Show(buton, new Point(0, buton.Height));
+        }
+        private void şablonuEkleToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string sablonismi = Interaction.InputBox("Şablon Adı :", "Şablon Ekle", "");
+            if (sablonismi == "")
+                return;
+            islem.insert_update("insert into sablonlar(sablonismi,sablon,orjinator,kullanicino) values (?,?,?,?)", sablonismi, olagansablon.Text, "", sms.Kno);
+            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+        }
+        private void şablonuKaydetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (sabln_combobox.SelectedIndex > -1)
+                SablonKaydet(sabln_combobox.Text, olagansablon.Text);
+        }
+        private void barIstekHataBildir_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            hataver.ClearErrors();
+            rtIstekMesaj.Text = "";
+            cbKonu.SelectedIndex = 0;
+            tabControl.SelectedTabPage = tbIstekHataBildir;
+        }
+        private void btIstekGonder_Click(object sender, EventArgs e)
+        {
+            hataver.ClearErrors();
+            if (string.IsNullOrEmpty(rtIstekMesaj.Text))
+            {
+                hataver.SetError(rtIstekMesaj, "Mesajınız boş!", ErrorType.Critical);
+                return;
+            }
+            string cevap = islem.GetVeri(string.Format(urlIstekGonder, sms.Kno, Uri.EscapeDataString(cbKonu.Text), Uri.EscapeDataString(rtIstekMesaj.Text)));
+            if (cevap == "1")
+            {
+                islem.BilgiGoster("Bildiriminiz için teşekkür ederiz.");
+                rtIstekMesaj.Text = "";
+            }
+            else
+                islem.HataGoster(cevap);
+        }
+        private void bayiLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                Process.Start("http://" + sms.BayiUrl);
+            }
+            catch (Exception ex)
+            {
+                islem.HataGoster(ex.Message);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -105,15 +106,14 @@ namespace alnoTra
        
         private void update_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            Environment.Exit(0);
         }
 
         private void LLlink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             XtraMessageBox.Show("İndirilecek dosyadan programı kurunuz.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            Process.Start(url);
-            Application.Exit();
-            Application.ExitThread();
+            try { Process.Start(url); }
+            finally { Environment.Exit(0); }
         }
     }
 }
