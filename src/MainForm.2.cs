@@ -537,7 +537,7 @@ namespace alnoTra
                     splashScreenManager.ShowWaitForm();
                     var selections1 = GetSelectedValues(gridGrupDetay, "ids");
                     string List = String.Join(",", selections1);
-                    if (List.Length > 1)
+                    if (List.Length > 0)
                     {
                         string query = "Update gruplar set grupadi='" + CBsecilenleriaktar.Text.Replace("'", "''") + "' where ids in (" + List + ")";
                         GrupVTIslemleri("update", gridGrupDetay.SelectedRowsCount.ToString(), query);
