@@ -19,9 +19,11 @@ namespace alnoTra.Tests
             return Enumerable.Range(0, gv.DataRowCount).Select(i => gv.GetRowCellValue(i, "mesaj").ToString()).ToArray();
         }
 
-        internal static void TekGonder(Oturum o, string numara, string mesaj)
+        internal static void TekGonder(Oturum o, string numara, string mesaj, bool yarin = false)
         {
             o.Tikla("barTekNumaraGonder");
+            o.Al<CheckEdit>("cbTEKileritarih").Checked = yarin;
+            o.Al<DateEdit>("dtpTEKtarih").EditValue = DateTime.Now.AddDays(1);
             o.Al<TextEdit>("txTEKtelno").Text = numara;
             o.Al<MemoEdit>("rtTEKmesaj").Text = mesaj;
             o.Al<ComboBoxEdit>("cbTEKorginator").SelectedIndex = 0;
