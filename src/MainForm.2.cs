@@ -627,9 +627,9 @@ namespace alnoTra
                     dgvGSMSsecilenler.Rows.Add(gridGSMSkayitlar.GetRowCellValue(satir, "ad"), gridGSMSkayitlar.GetRowCellValue(satir, "soyad"), numara);
             }
         }
-        private void hitabmn1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        private void hitabmn1_Click(object sender, EventArgs e)
         {
-            rtGSMSmesaj.SelectedText = e.ClickedItem == adEkleToolStripMenuItem ? "[ad]" : "[soyad]";
+            rtGSMSmesaj.SelectedText = sender == adEkleToolStripMenuItem ? "[ad]" : "[soyad]";
         }
         private void rtGSMSmesaj_TextChanged(object sender, EventArgs e)
         {
@@ -889,20 +889,20 @@ namespace alnoTra
         {
             kay_.Show(BTsablonmesajikullan, new Point(0, BTsablonmesajikullan.Height));
         }
-        private void kay__ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        private void kay__Click(object sender, EventArgs e)
         {
             string sablon = RTsablonicerik.Text;
-            if (e.ClickedItem == Sablonteklismsicinkullan)
+            if (sender == Sablonteklismsicinkullan)
             {
                 barTekNumaraGonder.PerformClick();
                 rtTEKmesaj.Text = sablon;
             }
-            else if (e.ClickedItem == Sabloncoklusmsicinkullan)
+            else if (sender == Sabloncoklusmsicinkullan)
             {
                 barCokNumaraGonder.PerformClick();
                 rtCOKmesaj.Text = sablon;
             }
-            else if (e.ClickedItem == Sablonexcelsmsicinkullan)
+            else if (sender == Sablonexcelsmsicinkullan)
             {
                 barExceldenGonder.PerformClick();
                 rtESMSmesaj.Text = sablon;

@@ -1394,15 +1394,16 @@ namespace alnoTra
             this.hitabmn1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.adEkleToolStripMenuItem,
             this.soyadEkleToolStripMenuItem});
-            this.hitabmn1.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.hitabmn1_ItemClicked);
             // 
             // adEkleToolStripMenuItem
             // 
             this.adEkleToolStripMenuItem.Text = "Ad Ekle";
+            this.adEkleToolStripMenuItem.Click += new System.EventHandler(this.hitabmn1_Click);
             // 
             // soyadEkleToolStripMenuItem
             // 
             this.soyadEkleToolStripMenuItem.Text = "Soyad Ekle";
+            this.soyadEkleToolStripMenuItem.Click += new System.EventHandler(this.hitabmn1_Click);
             // 
             // tbExceldenGonder
             // 
@@ -1927,23 +1928,26 @@ namespace alnoTra
             this.Sabloncoklusmsicinkullan,
             this.Sablongrubasmsicinkullan,
             this.Sablonexcelsmsicinkullan});
-            this.kay_.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.kay__ItemClicked);
             // 
             // Sablonteklismsicinkullan
             // 
             this.Sablonteklismsicinkullan.Text = "Tek Numaraya SMS için kullan";
+            this.Sablonteklismsicinkullan.Click += new System.EventHandler(this.kay__Click);
             // 
             // Sabloncoklusmsicinkullan
             // 
             this.Sabloncoklusmsicinkullan.Text = "Çok Numaraya SMS için kullan";
+            this.Sabloncoklusmsicinkullan.Click += new System.EventHandler(this.kay__Click);
             // 
             // Sablongrubasmsicinkullan
             // 
             this.Sablongrubasmsicinkullan.Text = "Grup SMS için kullan";
+            this.Sablongrubasmsicinkullan.Click += new System.EventHandler(this.kay__Click);
             // 
             // Sablonexcelsmsicinkullan
             // 
             this.Sablonexcelsmsicinkullan.Text = "Excel SMS için kullan";
+            this.Sablonexcelsmsicinkullan.Click += new System.EventHandler(this.kay__Click);
             // 
             // hataver
             // 
