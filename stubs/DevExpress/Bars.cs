@@ -85,12 +85,12 @@ namespace DevExpress.XtraBars
         {
             var button = new Button
             {
-                AutoSize = true,
+                AutoSize = !large,
+                Size = large ? new Size(LargeWidth > 0 ? LargeWidth : 80, 70) : Size.Empty,
                 Text = Caption,
                 Enabled = Enabled,
                 Image = large ? LargeGlyph ?? Glyph : Glyph == null && LargeGlyph == null ? null : new Bitmap(Glyph ?? LargeGlyph, 16, 16),
                 TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText,
-                MinimumSize = large ? new Size(Math.Max(LargeWidth, 60), 70) : Size.Empty,
             };
             if (ItemAppearance.Normal.Font != null) button.Font = ItemAppearance.Normal.Font;
             button.Click += (s, e) => { if (Enabled) OnItemClick(); };
@@ -221,7 +221,9 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var group in page.Groups)
                 {
                     if (flow.Controls.Count > 0) flow.Controls.Add(new Label { BorderStyle = BorderStyle.Fixed3D, Width = 2, Height = 70 });
-                    foreach (var item in group.ItemLinks) flow.Controls.Add(item.CreateView(true));
+                    var box = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, MaximumSize = new Size(0, 76), Margin = Padding.Empty };
+                    foreach (var item in group.ItemLinks) box.Controls.Add(item.CreateView(true));
+                    flow.Controls.Add(box);
                 }
                 var tab = new TabPage(page.Text);
                 tab.Controls.Add(flow);
