@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace alnoTra.Tests
@@ -86,18 +85,7 @@ namespace alnoTra.Tests
         [Fact]
         public void Excelden_kisisel_gonderimde_metinler_doldurulmus_gelir()
         {
-            string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-            XSSFWorkbook kitap = new XSSFWorkbook();
-            var sayfa = kitap.CreateSheet("Liste");
-            string[][] satirlar = { new[] { "numara", "ad" }, new[] { "5321234567", "Ali" }, new[] { "5337654321", "Veli" }, new[] { "123", "Yok" } };
-            for (int i = 0; i < satirlar.Length; i++)
-            {
-                var satir = sayfa.CreateRow(i);
-                for (int j = 0; j < 2; j++)
-                    satir.CreateCell(j).SetCellValue(satirlar[i][j]);
-            }
-            using (FileStream fs = File.Create(dosya))
-                kitap.Write(fs);
+            string dosya = Oturum.ExcelYaz(new[] { "numara", "ad" }, new[] { "5321234567", "Ali" }, new[] { "5337654321", "Veli" }, new[] { "123", "Yok" });
 
             using (Oturum o = new Oturum())
             {

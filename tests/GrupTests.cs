@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace alnoTra.Tests
@@ -91,18 +90,7 @@ namespace alnoTra.Tests
         [Fact]
         public void Excelden_kisi_eklenir_ve_grup_excele_aktarilir()
         {
-            string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-            XSSFWorkbook kitap = new XSSFWorkbook();
-            var sayfa = kitap.CreateSheet("Kişiler");
-            string[][] satirlar = { new[] { "numara", "ad", "soyad", "aciklama" }, new[] { "05051112233", "Deniz", "Ak", "Komşu" }, new[] { "5052223344", "Ece", "Su", "" }, new[] { "999", "Yok", "Yok", "" } };
-            for (int i = 0; i < satirlar.Length; i++)
-            {
-                var satir = sayfa.CreateRow(i);
-                for (int j = 0; j < 4; j++)
-                    satir.CreateCell(j).SetCellValue(satirlar[i][j]);
-            }
-            using (FileStream fs = File.Create(dosya))
-                kitap.Write(fs);
+            string dosya = Oturum.ExcelYaz(new[] { "numara", "ad", "soyad", "aciklama" }, new[] { "05051112233", "Deniz", "Ak", "Komşu" }, new[] { "5052223344", "Ece", "Su", "" }, new[] { "999", "Yok", "Yok", "" });
 
             using (Oturum o = new Oturum())
             {

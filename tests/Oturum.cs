@@ -83,6 +83,22 @@ namespace alnoTra.Tests
             }
         }
 
+        public static string ExcelYaz(params string[][] satirlar)
+        {
+            string dosya = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            NPOI.XSSF.UserModel.XSSFWorkbook kitap = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sayfa = kitap.CreateSheet("Sayfa1");
+            for (int i = 0; i < satirlar.Length; i++)
+            {
+                NPOI.SS.UserModel.IRow satir = sayfa.CreateRow(i);
+                for (int j = 0; j < satirlar[i].Length; j++)
+                    satir.CreateCell(j).SetCellValue(satirlar[i][j]);
+            }
+            using (FileStream fs = File.Create(dosya))
+                kitap.Write(fs);
+            return dosya;
+        }
+
         public void Dispose()
         {
             zamanlayici.Dispose();
