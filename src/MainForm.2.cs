@@ -568,7 +568,7 @@ namespace alnoTra
                 }
             }
         }
-            private void CevapCozumle(string cevap)
+        private void CevapCozumle(string cevap)
         {
             if (cevap == "2")
                 islem.HataGoster("İnternet bağlantınızı kontrol ediniz!");
