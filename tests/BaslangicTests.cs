@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace alnoTra.Tests
@@ -26,6 +28,18 @@ namespace alnoTra.Tests
             {
                 Assert.Null(o.Form);
                 Assert.StartsWith("HATA", o.Son);
+            }
+        }
+
+        // tests/run runs this one before it starts the server stand-in
+        [Fact, Trait("Sunucu", "Yok")]
+        public void Sunucu_yokken_baglanti_hatasiyla_biter_hata_loga_yazilir()
+        {
+            using (Oturum o = new Oturum())
+            {
+                Assert.Null(o.Form);
+                Assert.Equal("İnternet bağlantınızı kontrol ediniz!", o.Son);
+                Assert.Contains("updates.example", File.ReadAllText(Path.Combine(Application.StartupPath, "log.txt")));
             }
         }
     }
