@@ -752,8 +752,6 @@ namespace alnoTra
             if (ad == "")
                 return false;
             soyad = Interaction.InputBox("Soyadı :", "Kişi", soyad);
-            if (soyad == "")
-                return false;
             numara = Interaction.InputBox("Cep Telefonu :", "Kişi", numara);
             if (numara == "")
                 return false;
@@ -763,7 +761,7 @@ namespace alnoTra
                 return false;
             }
             aciklama = Interaction.InputBox("Açıklama :", "Kişi", aciklama);
-            return aciklama != "";
+            return true;
         }
         private void KisiEkle(string grupadi)
         {

@@ -56,7 +56,9 @@ namespace alnoTra.Tests
             {
                 o.Tikla("btGruplariIndir");
                 GridView detay = GrubuAc(o, "Müşteriler");
-                Tikla(o, "kişiEkleToolStripMenuItem", "Ali", "Veli", "0532 111 22 33", "Yeni");
+                Tikla(o, "kişiEkleToolStripMenuItem");
+                Assert.Equal("2", Gruplar(o)["Müşteriler"]);
+                Tikla(o, "kişiEkleToolStripMenuItem", "Ali", "", "0532 111 22 33", "");
                 Assert.Equal("3", Gruplar(o)["Müşteriler"]);
                 detay.FocusedRowHandle = Satir(detay, "5321112233");
                 Tikla(o, "kişiDüzenleToolStripMenuItem", "Ali", "Veli", "+90 532 111 22 44", "Düzenlendi");
