@@ -19,7 +19,7 @@ namespace alnoTra.Tests
         }
 
         [Fact]
-        public void Bugun_gonderilen_bugunun_ve_bugunu_tutan_aralik_raporunda_gorunur()
+        public void Bugun_gonderilen_bugunun_raporunda_onceki_gonderimler_iki_tarih_arasi_raporda_gorunur()
         {
             using (Oturum o = new Oturum())
             {
@@ -27,8 +27,11 @@ namespace alnoTra.Tests
                 GonderimTests.TekGonder(o, "5321234567", mesaj);
                 Assert.Contains(mesaj, GonderimTests.BugununMesajlari(o));
                 Assert.False(o.Al<SimpleButton>("btSeciliKayitiiptalet").Visible);
-                Assert.Contains(mesaj, AraliktakiMesajlar(o, DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), DateTime.Today));
-                Assert.DoesNotContain(mesaj, AraliktakiMesajlar(o, DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-2).ToString("yyyy-MM-dd")));
+                // the dates the program sets: two days ago and yesterday, when the stand-in has earlier sends
+                string[] onceki = AraliktakiMesajlar(o, o.Al<BarEditItem>("barfirstdate").EditValue, o.Al<BarEditItem>("barseconddate").EditValue);
+                Assert.Contains("Toplantı yarın saat 10:00'da.", onceki);
+                Assert.DoesNotContain(mesaj, onceki);
+                Assert.Empty(AraliktakiMesajlar(o, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd")));
                 Assert.Equal("Seçilen tarihler arasında gönderim bulunamadı.", o.Son);
             }
         }

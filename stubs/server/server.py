@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 """Stand-in for the servers the program calls: SMS panel, phonebook / originator / template / billing
 API, vendor request page, settings (update) page and dealer logo. One process dispatching on the path;
-the demo account comes from demo.json beside this file, state lives in memory for this run. Billing
-pages never take or record a payment; nothing approves a waiting originator."""
+the demo account and its earlier sends come from demo.json beside this file, state lives in memory
+for this run. Billing pages never take or record a payment; nothing approves a waiting originator."""
 import argparse, datetime, html, json, math, os, re, struct, threading, zlib
 import urllib.parse
 import xml.etree.ElementTree as ET
@@ -260,6 +260,12 @@ def main():
     a = p.parse_args()
     with open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "demo.json"), encoding="utf-8") as f:
         VERI.update(json.load(f))
+    bugun = datetime.date.today()
+    for g in VERI.pop("gonderimler"):  # earlier sends, dated "gun" days before the day the stand-in starts
+        geldi = datetime.datetime.combine(bugun - datetime.timedelta(days=g["gun"]), datetime.time.fromisoformat(g["saat"]))
+        GONDERIMLER.append(dict(ozelkod=len(GONDERIMLER) + 1, geldi=geldi, zaman=geldi, zamanasimi="", tur=g["tur"],
+                                gonderen=g["gonderen"], iptal=False,
+                                satirlar=[(tel, m, sms_boyu(m, g["tur"])) for tel, m in g["satirlar"]]))
     if a.ver:
         VERI["ayarlar"]["ver"] = a.ver
     sunucu = ThreadingHTTPServer((a.host, a.port), Istek)
