@@ -970,5 +970,16 @@ namespace alnoTra
                 islem.HataGoster(ex.Message);
             }
         }
+        private void barStaticItem1_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                Process.Start(sms.ReklamUrl);
+            }
+            catch (Exception ex)
+            {
+                islem.HataGoster(ex.Message);
+            }
+        }
     }
 }

@@ -736,6 +736,7 @@ namespace alnoTra
             // 
             this.barStaticItem1.Caption = "";
             this.barStaticItem1.Id = 59;
+            this.barStaticItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barStaticItem1_ItemClick);
             // 
             // barAnaSayfa
             // 

@@ -68,6 +68,7 @@ namespace DevExpress.XtraBars
         {
             var label = new Label { AutoSize = true, Text = caption, Enabled = enabled, Padding = new Padding(3) };
             if (ItemAppearance.Normal.Font != null) label.Font = ItemAppearance.Normal.Font;
+            label.Click += (s, e) => { if (Enabled) OnItemClick(); };
             Views.Add(label);
             return label;
         }
