@@ -25,16 +25,8 @@ namespace alnoTra
             }
             new Log().LogBackUp();
             ShortMessageService sms = new ShortMessageService();
-            string cevap;
-            try
-            {
-                sms.AyarCEK();
-                cevap = sms.KullaniciBilgi(args[0], args[1], args[2]);
-            }
-            catch (System.Xml.XmlException)
-            {
-                cevap = "2"; // AyarCEK reads POST's "2" (no connection) as XML
-            }
+            sms.AyarCEK();
+            string cevap = sms.KullaniciBilgi(args[0], args[1], args[2]);
             if (cevap == "2" || cevap.StartsWith("HATA"))
             {
                 islem.HataGoster(cevap == "2" ? "İnternet bağlantınızı kontrol ediniz!" : cevap);

@@ -224,6 +224,7 @@ namespace alnoTra
         public void AyarCEK()
         {
             StringBuilder sb = new StringBuilder(POST("http://updates.example/smspro/ayarcek.php", ""));
+            if (sb.ToString() == "2") return;
 
             using (DataSet ds = new DataSet())
             {
