@@ -235,7 +235,7 @@ namespace alnoTra
                             var tr1 = new StringReader(durum);
                             var sss = new DataSet();
                             sss.ReadXml(tr1);
-                            if (sss.Tables[0].Rows.Count > 0)
+                            if (sss.Tables.Count > 0 && sss.Tables[0].Rows.Count > 0)
                             {
                                 islem.insert_update("Delete * from orjinator where kullanicino='" + SqlDeger(Kno) + "'");
                                 foreach (DataRow row in sss.Tables[0].Rows)
@@ -268,6 +268,7 @@ namespace alnoTra
                         catch (Exception)
                         {
                             log.Logla(durum);
+                            islem.HataGoster(durum);
                         }
                 }
                 else
