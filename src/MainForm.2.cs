@@ -373,6 +373,7 @@ namespace alnoTra
         }
         private void gridView1_ShownEditor(object sender, EventArgs e)
         {
+            gridGruplar.ActiveEditor.MouseUp -= ActiveEditor_MouseUp;
             gridGruplar.ActiveEditor.MouseUp += ActiveEditor_MouseUp;
         }
         private void ActiveEditor_MouseUp(object sender, MouseEventArgs e)

@@ -278,21 +278,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void OnPopupMenu(Point point) => PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(point));
 
-        // A fresh editor each press, so a handler added to its MouseUp runs once.
+        // The view keeps one editor and shows it again at each press, so handlers added to it stay.
+        private EditorProxy editor;
+
         internal void OnShowEditor()
         {
-            ActiveEditor?.Dispose();
-            ActiveEditor = new EditorProxy();
+            ActiveEditor = editor ?? (editor = new EditorProxy());
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
         internal void OnEditorMouseUp(MouseEventArgs e)
         {
-            var editor = ActiveEditor as EditorProxy;
+            var shown = ActiveEditor as EditorProxy;
             ActiveEditor = null;
-            if (editor == null) return;
-            editor.RaiseMouseUp(e);
-            editor.Dispose();
+            shown?.RaiseMouseUp(e);
         }
     }
 }
