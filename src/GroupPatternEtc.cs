@@ -58,7 +58,7 @@ namespace alnoTra
                 {
                     using (var dt = new DataSet())
                     {
-                        string veri = islem.GetVeri(String.Format(urlGrupIndir, Kno, Kulad, Sifre));
+                        string veri = islem.GetVeri(String.Format(urlGrupIndir, Kno, Uri.EscapeDataString(Kulad), Uri.EscapeDataString(Sifre)));
                         dt.ReadXml(new StringReader(veri));
                         if (dt.Tables.Count > 0)
 
@@ -83,8 +83,8 @@ namespace alnoTra
                                 var Gruptx = drRow["grupadi"].ToString();
                                 using (var ds = new DataSet())
                                 {
-                                    string veri1 = islem.GetVeri(String.Format(urlRehberIndir, Kno, Kulad,
-                                        Sifre, drRow["id"]));
+                                    string veri1 = islem.GetVeri(String.Format(urlRehberIndir, Kno, Uri.EscapeDataString(Kulad),
+                                        Uri.EscapeDataString(Sifre), drRow["id"]));
                                     ds.ReadXml(new StringReader(veri1));
                                     if (ds.Tables.Count > 0)
 
@@ -199,8 +199,8 @@ namespace alnoTra
                                                 "<islem>{3}</islem>" +
                                                 "<yeniad>{4}</yeniad>" +
                                                 "<yeniaciklama>{5}</yeniaciklama>" +
-                                                "</orginator>", Kno, Kulad,
-                    Sifre, "ekle", orji, aciklama);
+                                                "</orginator>", Kno, islem.KodaCevir(Kulad),
+                    islem.KodaCevir(Sifre), "ekle", islem.KodaCevir(orji), islem.KodaCevir(aciklama));
                 string durum = islem.POST(urlOrjinator, xmlmesaj);
                 if (durum == "ok|Ekleme")
                     islem.BilgiGoster("Orjinatörünüz eklenmiştir.\nEn yakın zamanda Onaylanacaktır ya da duruma göre iptal edilecektir." +
@@ -226,8 +226,8 @@ namespace alnoTra
                                                     "<kullanici>{1}</kullanici>" +
                                                     "<sifre>{2}</sifre>" +
                                                     "<islem>{3}</islem>" +
-                                                    "</orginator>", Kno, Kulad,
-                        Sifre, "liste");
+                                                    "</orginator>", Kno, islem.KodaCevir(Kulad),
+                        islem.KodaCevir(Sifre), "liste");
                     string durum = islem.POST(urlOrjinator, xmlmesaj);
                     if (durum != "2")
                         try
@@ -306,8 +306,8 @@ namespace alnoTra
                                                     "<kullanici>{1}</kullanici>" +
                                                     "<sifre>{2}</sifre>" +
                                                     "<islem>{3}</islem>" +
-                                                    "</sablon>", Kno, Kulad,
-                        Sifre, "liste");
+                                                    "</sablon>", Kno, islem.KodaCevir(Kulad),
+                        islem.KodaCevir(Sifre), "liste");
                     string durum = islem.POST(urlSablon, xmlmesaj);
                     if (durum != "2")
                     {
@@ -386,7 +386,7 @@ namespace alnoTra
                 try
                 {
                     byte[] bytes = null;
-                    String strPost = string.Format("data={0}:,:{1}:,:{2}", Kno, Kulad, Sifre);
+                    String strPost = string.Format("data={0}:,:{1}:,:{2}", Kno, Uri.EscapeDataString(Kulad), Uri.EscapeDataString(Sifre));
                     bytes = Encoding.UTF8.GetBytes(strPost);
                     string contentType = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine;
                     switch (_islem)

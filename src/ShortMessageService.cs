@@ -83,7 +83,7 @@ namespace alnoTra
                 Kno = _kno;
                 Kulad = _kulad;
                 Sifre = _sifre;
-                string data = string.Format("data=<kullanicibilgi><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></kullanicibilgi>", Kno, Kulad, Sifre);
+                string data = string.Format("data=<kullanicibilgi><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></kullanicibilgi>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre));
                 hata = POST(urlKullaniciBilgi, data);
                 if (hata != "2" && !hata.StartsWith("HATA"))
                 {
@@ -127,13 +127,13 @@ namespace alnoTra
         public string Gonder1N(string Numara)
         {
             string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><tur>{3}</tur><gonderen>{4}</gonderen><zaman>{5}</zaman><zamanasimi>{6}</zamanasimi><mesaj>{7}</mesaj><numaralar>{8}</numaralar></sms>",
-                Kno, Kulad, Sifre, Tur, Gonderen, Zaman, Zamanasimi, Mesaj, Numara);
+                Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), Tur, Gonderen, Zaman, Zamanasimi, Mesaj, Numara);
             return POST(urlSmsGonder1N, data);
         }
         public string GonderNN(string NumaraMesaj)
         {
             string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><tur>{3}</tur><gonderen>{4}</gonderen><zaman>{5}</zaman><zamanasimi>{6}</zamanasimi><telmesajlar>{7}</telmesajlar></sms>"
-                , Kno, Kulad, Sifre, Tur, Gonderen, Zaman, Zamanasimi, NumaraMesaj);
+                , Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), Tur, Gonderen, Zaman, Zamanasimi, NumaraMesaj);
             return POST(urlSmsGonderNN, data);
         }
         public void RaporAl(GridControl dg, GridView gv, string tarih1, string tarih2)
@@ -144,7 +144,7 @@ namespace alnoTra
                 string hata = String.Empty;
                 if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
                 waitScreen.ShowWaitForm();
-                string data = string.Format("data=<smsrapor><kullanicino>{0}</kullanicino><kullaniciadi>{1}</kullaniciadi><sifre>{2}</sifre><tarihim>{3}</tarihim><tarihimson>{4}</tarihimson></smsrapor>", Kno, Kulad, Sifre, tarih1, tarih2);
+                string data = string.Format("data=<smsrapor><kullanicino>{0}</kullanicino><kullaniciadi>{1}</kullaniciadi><sifre>{2}</sifre><tarihim>{3}</tarihim><tarihimson>{4}</tarihimson></smsrapor>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), tarih1, tarih2);
                 hata = POST(urlSMSRapor, data);
                 if (hata != "2")
                 {
@@ -181,7 +181,7 @@ namespace alnoTra
                 string hata = String.Empty;
                 if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
                 waitScreen.ShowWaitForm();
-                string data = string.Format("data=<smsrapor><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></smsrapor>", Kno, Kulad, Sifre);
+                string data = string.Format("data=<smsrapor><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></smsrapor>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre));
                 hata = POST(urlIleriSMSRapor, data);
                 if (hata != "2")
                 {
@@ -208,7 +208,7 @@ namespace alnoTra
         public void IptalEt(string _grupno, out bool success)
         {
             string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><ozelkod>{3}</ozelkod></sms>",
-               Kno, Kulad, Sifre, _grupno);
+               Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), _grupno);
             string hata = POST(urlSmsIptalEt, data);
             if (hata.StartsWith("1"))
             {
