@@ -34,7 +34,7 @@ namespace alnoTra
         private const string urlHavaleBildir =
             @"http://www.torneren.com/panel/odemebildirapi.php";
 
-        private readonly ortak1 islem = new ortak1();
+        private readonly ortak islem = new ortak();
         private readonly Log log = new Log();
         public string Kno;
         public string Kulad;

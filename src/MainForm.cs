@@ -27,7 +27,7 @@ namespace alnoTra
         private readonly List<string> sablonx = new List<string>();
         private const string urlIstekGonder = "http://sms-vendor.example/smspro/istek.php?bno={0}&konu={1}&mesaj={2}&guv=GUV_TOKEN_PLACEHOLDER";
 
-        public ortak1 islem;
+        public ortak islem;
         public ShortMessageService sms;
         private MemoEdit olagansablon;
         private RibbonControl ribbonCtrl;

@@ -17,7 +17,7 @@ namespace alnoTra
 
         public static MainForm Baslat(string[] args)
         {
-            ortak1 islem = new ortak1();
+            ortak islem = new ortak();
             if (args.Length < 3)
             {
                 islem.HataGoster("Kullanım: alnoTra.exe <kullanıcı no> <kullanıcı adı> <şifre>");

@@ -15,7 +15,7 @@ namespace alnoTra
     public class ShortMessageService
     {
         private readonly Log log = new Log();
-        private readonly ortak1 islem = new ortak1();
+        private readonly ortak islem = new ortak();
         private const string urlSmsGonder1N = "http://sms-panel.example/panel/smsgonder1Npost.php";
         private const string urlSmsGonderNN = "http://sms-panel.example/panel/smsgonderNNpost.php";
         private const string urlSMSRapor = "http://sms-panel.example/panel/smsraportarih.php";

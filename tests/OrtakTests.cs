@@ -4,7 +4,7 @@ namespace alnoTra.Tests
 {
     public class OrtakTests
     {
-        private readonly ortak1 islem = new ortak1();
+        private readonly ortak islem = new ortak();
 
         [Theory]
         [InlineData("5321234567", "5321234567")]

@@ -12,7 +12,7 @@ using Mono.Data.Sqlite;
 
 namespace alnoTra
 {
-    public class ortak1
+    public class ortak
     {
         private readonly Log log = new Log();
         private static readonly string veritabani = Path.Combine(Application.StartupPath, "veritabani.db");
