@@ -291,7 +291,7 @@ namespace alnoTra
                 sp.CloseWaitForm();
             }
         }
-        public void SablonlariAl(System.Collections.Generic.List<string> _sablonx, ToolStripComboBox _sabln_combobox, ListBoxControl _LBsablonlar, Boolean Cekim)
+        public void SablonlariAl(System.Collections.Generic.List<string> _sablonIcerikleri, ToolStripComboBox _sabln_combobox, ListBoxControl _LBsablonlar, Boolean Cekim)
         {
             using (var sp = new SplashScreenManager(null, typeof(Loading), true, true))
             {
@@ -329,12 +329,12 @@ namespace alnoTra
                                     )
                                 {
                                     _sabln_combobox.Items.Clear();
-                                    _sablonx.Clear();
+                                    _sablonIcerikleri.Clear();
                                     _LBsablonlar.Items.Clear();
                                     foreach (DataRow sdr in data.Rows)
                                     {
                                         _LBsablonlar.Items.Add(sdr["sablonismi"].ToString());
-                                        _sablonx.Add(sdr["sablon"].ToString());
+                                        _sablonIcerikleri.Add(sdr["sablon"].ToString());
                                         _sabln_combobox.Items.Add(sdr["sablonismi"].ToString());
                                     }
                                 }
@@ -363,12 +363,12 @@ namespace alnoTra
                         )
                     {
                         _sabln_combobox.Items.Clear();
-                        _sablonx.Clear();
+                        _sablonIcerikleri.Clear();
                         _LBsablonlar.Items.Clear();
                         foreach (DataRow sdr in data.Rows)
                         {
                             _LBsablonlar.Items.Add(sdr["sablonismi"].ToString());
-                            _sablonx.Add(sdr["sablon"].ToString());
+                            _sablonIcerikleri.Add(sdr["sablon"].ToString());
                             _sabln_combobox.Items.Add(sdr["sablonismi"].ToString());
                         }
                     }

@@ -21,7 +21,7 @@ namespace alnoTra
             this.barExceldenGonder = new DevExpress.XtraBars.BarButtonItem();
             this.barBugununRaporu = new DevExpress.XtraBars.BarButtonItem();
             this.barfirstdate = new DevExpress.XtraBars.BarEditItem();
-            this.firsdate = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.firstdate = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.barseconddate = new DevExpress.XtraBars.BarEditItem();
             this.seconddate = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
             this.barikitarihiRaporu = new DevExpress.XtraBars.BarButtonItem();
@@ -221,19 +221,19 @@ namespace alnoTra
             this.şablonuEkleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sabln_combobox = new System.Windows.Forms.ToolStripComboBox();
             this.şablonuKaydetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.kay_ = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.sablonkullan_menu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.Sablonteklismsicinkullan = new System.Windows.Forms.ToolStripMenuItem();
             this.Sablongrubasmsicinkullan = new System.Windows.Forms.ToolStripMenuItem();
             this.Sabloncoklusmsicinkullan = new System.Windows.Forms.ToolStripMenuItem();
             this.Sablonexcelsmsicinkullan = new System.Windows.Forms.ToolStripMenuItem();
             this.barBakiyeYenile = new DevExpress.XtraBars.BarButtonItem();
-            this.barStaticItem1 = new DevExpress.XtraBars.BarStaticItem();
+            this.barReklam = new DevExpress.XtraBars.BarStaticItem();
             this.hataver = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
-            this.butoneneabled = new System.Windows.Forms.Timer(this.components);
+            this.butonZamanlayici = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonCtrl)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firsdate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firsdate.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstdate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstdate.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.seconddate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.seconddate.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
@@ -328,7 +328,7 @@ namespace alnoTra
             ((System.ComponentModel.ISupportInitialize)(this.rtIstekMesaj.Properties)).BeginInit();
             this.sagtikGrid.SuspendLayout();
             this.sab_menu.SuspendLayout();
-            this.kay_.SuspendLayout();
+            this.sablonkullan_menu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hataver)).BeginInit();
             this.SuspendLayout();
             // 
@@ -394,7 +394,7 @@ namespace alnoTra
             this.rbGRUPISLEMLERI,
             this.rpKULLANICIODEMEISLEMLERI});
             this.ribbonCtrl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.firsdate,
+            this.firstdate,
             this.seconddate});
             this.ribbonCtrl.ShowApplicationButton = DevExpress.Utils.DefaultBoolean.False;
             this.ribbonCtrl.ShowCategoryInCaption = false;
@@ -518,27 +518,27 @@ namespace alnoTra
             // barfirstdate
             // 
             this.barfirstdate.Caption = "1.Tarih";
-            this.barfirstdate.Edit = this.firsdate;
+            this.barfirstdate.Edit = this.firstdate;
             this.barfirstdate.Id = 21;
             this.barfirstdate.Name = "barfirstdate";
             this.barfirstdate.Width = 100;
             // 
-            // firsdate
+            // firstdate
             // 
-            this.firsdate.Appearance.Options.UseTextOptions = true;
-            this.firsdate.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.firsdate.AutoHeight = false;
-            this.firsdate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.firsdate.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.firstdate.Appearance.Options.UseTextOptions = true;
+            this.firstdate.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.firstdate.AutoHeight = false;
+            this.firstdate.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+            this.firstdate.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.firsdate.DisplayFormat.FormatString = "yyyy-MM-dd";
-            this.firsdate.EditFormat.FormatString = "yyyy-MM-dd";
-            this.firsdate.Mask.BeepOnError = true;
-            this.firsdate.Mask.EditMask = "yyyy-MM-dd";
-            this.firsdate.Name = "firsdate";
-            this.firsdate.ShowToday = false;
-            this.firsdate.UseParentBackground = true;
-            this.firsdate.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.firstdate.DisplayFormat.FormatString = "yyyy-MM-dd";
+            this.firstdate.EditFormat.FormatString = "yyyy-MM-dd";
+            this.firstdate.Mask.BeepOnError = true;
+            this.firstdate.Mask.EditMask = "yyyy-MM-dd";
+            this.firstdate.Name = "firstdate";
+            this.firstdate.ShowToday = false;
+            this.firstdate.UseParentBackground = true;
+            this.firstdate.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             // 
             // barseconddate
@@ -732,11 +732,11 @@ namespace alnoTra
             this.barBakiyeYenile.Id = 58;
             this.barBakiyeYenile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBakiyeYenile_ItemClick);
             // 
-            // barStaticItem1
+            // barReklam
             // 
-            this.barStaticItem1.Caption = "";
-            this.barStaticItem1.Id = 59;
-            this.barStaticItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barStaticItem1_ItemClick);
+            this.barReklam.Caption = "";
+            this.barReklam.Id = 59;
+            this.barReklam.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barReklam_ItemClick);
             // 
             // barAnaSayfa
             // 
@@ -746,7 +746,7 @@ namespace alnoTra
             // 
             this.ribbonCtrl.Dock = System.Windows.Forms.DockStyle.Top;
             this.ribbonCtrl.Items.Add(this.barBakiyeYenile);
-            this.ribbonCtrl.Items.Add(this.barStaticItem1);
+            this.ribbonCtrl.Items.Add(this.barReklam);
             this.ribbonCtrl.PageHeaderItemLinks.Add(this.barAnaSayfa);
             this.ribbonCtrl.PageHeaderItemLinks.Add(this.barBakiyeYenile);
             // 
@@ -836,7 +836,7 @@ namespace alnoTra
             // 
             this.rbDurumCubugu.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.rbDurumCubugu.ItemLinks.Add(this.tAdSoyad);
-            this.rbDurumCubugu.ItemLinks.Add(this.barStaticItem1);
+            this.rbDurumCubugu.ItemLinks.Add(this.barReklam);
             this.rbDurumCubugu.ItemLinks.Add(this.barYazılımFirmasi);
             this.rbDurumCubugu.Location = new System.Drawing.Point(0, 609);
             this.rbDurumCubugu.Ribbon = this.ribbonCtrl;
@@ -1631,7 +1631,7 @@ namespace alnoTra
             // gridGrupDetay
             // 
             this.gridGrupDetay.OptionsSelection.MultiSelect = true;
-            this.gridGrupDetay.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridView1_ShowGridMenu);
+            this.gridGrupDetay.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridGrupDetay_PopupMenuShowing);
             // 
             // label2
             // 
@@ -1922,9 +1922,9 @@ namespace alnoTra
             this.şablonuKaydetToolStripMenuItem.Text = "Şablonu Kaydet";
             this.şablonuKaydetToolStripMenuItem.Click += new System.EventHandler(this.şablonuKaydetToolStripMenuItem_Click);
             // 
-            // kay_
+            // sablonkullan_menu
             // 
-            this.kay_.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.sablonkullan_menu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.Sablonteklismsicinkullan,
             this.Sabloncoklusmsicinkullan,
             this.Sablongrubasmsicinkullan,
@@ -1933,31 +1933,31 @@ namespace alnoTra
             // Sablonteklismsicinkullan
             // 
             this.Sablonteklismsicinkullan.Text = "Tek Numaraya SMS için kullan";
-            this.Sablonteklismsicinkullan.Click += new System.EventHandler(this.kay__Click);
+            this.Sablonteklismsicinkullan.Click += new System.EventHandler(this.sablonkullan_menu_Click);
             // 
             // Sabloncoklusmsicinkullan
             // 
             this.Sabloncoklusmsicinkullan.Text = "Çok Numaraya SMS için kullan";
-            this.Sabloncoklusmsicinkullan.Click += new System.EventHandler(this.kay__Click);
+            this.Sabloncoklusmsicinkullan.Click += new System.EventHandler(this.sablonkullan_menu_Click);
             // 
             // Sablongrubasmsicinkullan
             // 
             this.Sablongrubasmsicinkullan.Text = "Grup SMS için kullan";
-            this.Sablongrubasmsicinkullan.Click += new System.EventHandler(this.kay__Click);
+            this.Sablongrubasmsicinkullan.Click += new System.EventHandler(this.sablonkullan_menu_Click);
             // 
             // Sablonexcelsmsicinkullan
             // 
             this.Sablonexcelsmsicinkullan.Text = "Excel SMS için kullan";
-            this.Sablonexcelsmsicinkullan.Click += new System.EventHandler(this.kay__Click);
+            this.Sablonexcelsmsicinkullan.Click += new System.EventHandler(this.sablonkullan_menu_Click);
             // 
             // hataver
             // 
             this.hataver.ContainerControl = this;
             // 
-            // butoneneabled
+            // butonZamanlayici
             // 
-            this.butoneneabled.Interval = 3000;
-            this.butoneneabled.Tick += new System.EventHandler(this.butoneneabled_Tick);
+            this.butonZamanlayici.Interval = 3000;
+            this.butonZamanlayici.Tick += new System.EventHandler(this.butonZamanlayici_Tick);
             // 
             // MainForm
             // 
@@ -1970,8 +1970,8 @@ namespace alnoTra
             this.Text = "SMS Gönderim Programı";
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ribbonCtrl)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firsdate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.firsdate.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstdate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.firstdate.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.seconddate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.seconddate.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
@@ -2070,7 +2070,7 @@ namespace alnoTra
             ((System.ComponentModel.ISupportInitialize)(this.rtIstekMesaj.Properties)).EndInit();
             this.sagtikGrid.ResumeLayout(false);
             this.sab_menu.ResumeLayout(false);
-            this.kay_.ResumeLayout(false);
+            this.sablonkullan_menu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.hataver)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -168,7 +168,7 @@ namespace alnoTra
         {
             EnabledFalse();
             islem.BilgiGoster(sms.KullaniciBilgi(sms.Kno, sms.Kulad, sms.Sifre).Replace("<br>", ""));
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
         private void barAnaSayfa_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -371,7 +371,7 @@ namespace alnoTra
         {
             tabControl.SelectedTabPage = tbGrupIslemleri;
         }
-        private void gridView1_ShownEditor(object sender, EventArgs e)
+        private void gridGruplar_ShownEditor(object sender, EventArgs e)
         {
             gridGruplar.ActiveEditor.MouseUp -= ActiveEditor_MouseUp;
             gridGruplar.ActiveEditor.MouseUp += ActiveEditor_MouseUp;
@@ -452,7 +452,7 @@ namespace alnoTra
                 }
             }
         }
-        private void gridView1_ShowGridMenu(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        private void gridGrupDetay_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view1 = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (view1 != null)
@@ -711,7 +711,7 @@ namespace alnoTra
             sms.RaporAl(dgBugununRaporu, gridSMSRaporu, tarih1, tarih2);
             btSeciliKayitiiptalet.Visible = false;
             tabControl.SelectedTabPage = tbBugununMesajRaporu;
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
         private void barIleriTarihRapor_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -719,7 +719,7 @@ namespace alnoTra
             sms.IleriTarihRaporAl(dgBugununRaporu, gridSMSRaporu);
             btSeciliKayitiiptalet.Visible = true;
             tabControl.SelectedTabPage = tbBugununMesajRaporu;
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
         private void btSeciliKayitiiptalet_Click(object sender, EventArgs e)
         {
@@ -731,10 +731,10 @@ namespace alnoTra
                 BakiyeYenile();
             }
         }
-        private void butoneneabled_Tick(object sender, EventArgs e)
+        private void butonZamanlayici_Tick(object sender, EventArgs e)
         {
             EnabledTrue();
-            butoneneabled.Stop();
+            butonZamanlayici.Stop();
         }
         private void GruplariGosterMain()
         {
@@ -854,12 +854,12 @@ namespace alnoTra
         }
         private void btSablonlariIndir_Click(object sender, EventArgs e)
         {
-            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, true);
+            diger.SablonlariAl(sablonIcerikleri, sabln_combobox, LBsablonlar, true);
         }
         private void LBsablonlar_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (LBsablonlar.SelectedIndex > -1)
-                RTsablonicerik.Text = sablonx[LBsablonlar.SelectedIndex];
+                RTsablonicerik.Text = sablonIcerikleri[LBsablonlar.SelectedIndex];
         }
         private void RTsablonicerik_TextChanged(object sender, EventArgs e)
         {
@@ -868,7 +868,7 @@ namespace alnoTra
         private void SablonKaydet(string sablonismi, string sablon)
         {
             islem.insert_update("Update sablonlar set sablon=? where kullanicino=? and sablonismi=?", sablon, sms.Kno, sablonismi);
-            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+            diger.SablonlariAl(sablonIcerikleri, sabln_combobox, LBsablonlar, false);
         }
         private void BTsablondegistir_Click(object sender, EventArgs e)
         {
@@ -881,14 +881,14 @@ namespace alnoTra
             {
                 islem.insert_update("Delete from sablonlar where kullanicino=? and sablonismi=?", sms.Kno, LBsablonlar.SelectedItem.ToString());
                 RTsablonicerik.Text = "";
-                diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+                diger.SablonlariAl(sablonIcerikleri, sabln_combobox, LBsablonlar, false);
             }
         }
         private void BTsablonmesajikullan_Click(object sender, EventArgs e)
         {
-            kay_.Show(BTsablonmesajikullan, new Point(0, BTsablonmesajikullan.Height));
+            sablonkullan_menu.Show(BTsablonmesajikullan, new Point(0, BTsablonmesajikullan.Height));
         }
-        private void kay__Click(object sender, EventArgs e)
+        private void sablonkullan_menu_Click(object sender, EventArgs e)
         {
             string sablon = RTsablonicerik.Text;
             if (sender == Sablonteklismsicinkullan)
@@ -929,7 +929,7 @@ namespace alnoTra
             if (sablonismi == "")
                 return;
             islem.insert_update("insert into sablonlar(sablonismi,sablon,orjinator,kullanicino) values (?,?,?,?)", sablonismi, olagansablon.Text, "", sms.Kno);
-            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, false);
+            diger.SablonlariAl(sablonIcerikleri, sabln_combobox, LBsablonlar, false);
         }
         private void şablonuKaydetToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -971,7 +971,7 @@ namespace alnoTra
                 islem.HataGoster(ex.Message);
             }
         }
-        private void barStaticItem1_ItemClick(object sender, ItemClickEventArgs e)
+        private void barReklam_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {

@@ -24,7 +24,7 @@ namespace alnoTra
     {      
         private readonly GroupPatternEtc diger = new GroupPatternEtc();
         private string guncelgrup = "";
-        private readonly List<string> sablonx = new List<string>();
+        private readonly List<string> sablonIcerikleri = new List<string>();
         private const string urlIstekGonder = "http://sms-vendor.example/smspro/istek.php?bno={0}&konu={1}&mesaj={2}&guv=GUV_TOKEN_PLACEHOLDER";
 
         public ortak islem;
@@ -46,7 +46,7 @@ namespace alnoTra
         private BarButtonItem barBugununRaporu;
         private RibbonPageGroup rpgBugunSMSRapor;
         private BarEditItem barfirstdate;
-        private RepositoryItemDateEdit firsdate;
+        private RepositoryItemDateEdit firstdate;
         private BarEditItem barseconddate;
         private RepositoryItemDateEdit seconddate;
         private BarButtonItem barikitarihiRaporu;
@@ -194,7 +194,7 @@ namespace alnoTra
         private ToolStripMenuItem şablonuKaydetToolStripMenuItem;
         private ToolStripMenuItem şablonuEkleToolStripMenuItem;
         private ToolStripComboBox sabln_combobox;
-        private ContextMenuStrip kay_;
+        private ContextMenuStrip sablonkullan_menu;
         private ToolStripMenuItem Sablonteklismsicinkullan;
         private ToolStripMenuItem Sablongrubasmsicinkullan;
         private ToolStripMenuItem Sabloncoklusmsicinkullan;
@@ -212,7 +212,7 @@ namespace alnoTra
         public Label Lprogramismi;
         private RepositoryItemComboBox repositoryItemComboBox1;
         private BarButtonItem barBakiyeYenile;
-        public BarStaticItem barStaticItem1;
+        public BarStaticItem barReklam;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider hataver;
         public Label Lmail;
         public Label Lfaks;
@@ -244,7 +244,7 @@ namespace alnoTra
         private BarButtonItem barIleriTarihRapor;
         private RibbonPageGroup rpgIleriTarihRapor;
         private SimpleButton btSeciliKayitiiptalet;
-        private System.Windows.Forms.Timer butoneneabled;
+        private System.Windows.Forms.Timer butonZamanlayici;
         private SimpleButton btGruplariIndir;
         private SimpleButton btOrjinatorIndir;
         private SimpleButton btSablonlariIndir;
@@ -256,12 +256,12 @@ namespace alnoTra
         public MainForm()
         {
             InitializeComponent();
-            gridGruplar.ShownEditor += new System.EventHandler(gridView1_ShownEditor);
+            gridGruplar.ShownEditor += new System.EventHandler(gridGruplar_ShownEditor);
         }
 
         public void AnaMenuIslemleri()
         {
-            stiller.SelectedIndexChanged += new EventHandler(comboBoxEdit1_SelectedIndexChanged);
+            stiller.SelectedIndexChanged += new EventHandler(stiller_SelectedIndexChanged);
             foreach (SkinContainer skin in SkinManager.Default.Skins)
                 stiller.Items.Add(skin.SkinName);
 
@@ -269,7 +269,7 @@ namespace alnoTra
             diger.Kno = sms.Kno;
             diger.Kulad = sms.Kulad;
             diger.Sifre = sms.Sifre;
-            diger.SablonlariAl(sablonx, sabln_combobox, LBsablonlar, (islem.select_sorgusu("Select id from sablonlar where kullanicino='" + sms.Kno + "'").Rows.Count <= 0));
+            diger.SablonlariAl(sablonIcerikleri, sabln_combobox, LBsablonlar, (islem.select_sorgusu("Select id from sablonlar where kullanicino='" + sms.Kno + "'").Rows.Count <= 0));
             GruplariGosterMain();
             OrjinatorIslemleri((islem.select_sorgusu("Select durum from orjinator where kullanicino='" + sms.Kno + "' and durum='Onayli'").Rows.Count <= 0));
             dtpTEKtarih.Properties.MinValue = DateTime.Now;
@@ -278,7 +278,7 @@ namespace alnoTra
             dtpESMStarih.Properties.MinValue = DateTime.Now;
             DateTime yenibir = DateTime.Now.AddDays(-2);
             DateTime yeniiki = DateTime.Now.AddDays(-1);
-            firsdate.MaxValue = yenibir;
+            firstdate.MaxValue = yenibir;
             seconddate.MaxValue = yeniiki;
             barfirstdate.EditValue = yenibir.ToString("yyyy-MM-dd");
             barseconddate.EditValue = yeniiki.ToString("yyyy-MM-dd");
@@ -312,7 +312,7 @@ namespace alnoTra
             barKullaniciBilgileri.Enabled = true;
         }
 
-        private void comboBoxEdit1_SelectedIndexChanged(object sender, EventArgs e)
+        private void stiller_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cmb = sender as ComboBox;
             if (cmb != null)
@@ -332,7 +332,7 @@ namespace alnoTra
             diger.OdemeIslemleri(1, webBrowseCtrl, out kontrol);
             if (kontrol)
                 tabControl.SelectedTabPage = tbWebBrowser;
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
 
         private void barOdemelerim_ItemClick(object sender, ItemClickEventArgs e)
@@ -342,7 +342,7 @@ namespace alnoTra
             diger.OdemeIslemleri(2, webBrowseCtrl, out kontrol);
             if (kontrol)
                 tabControl.SelectedTabPage = tbWebBrowser;
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
 
         private void barHavaleBildir_ItemClick(object sender, ItemClickEventArgs e)
@@ -352,7 +352,7 @@ namespace alnoTra
             diger.OdemeIslemleri(3, webBrowseCtrl, out kontrol);
             if (kontrol)
                 tabControl.SelectedTabPage = tbWebBrowser;
-            butoneneabled.Start();
+            butonZamanlayici.Start();
         }
 
         #endregion

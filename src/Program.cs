@@ -35,7 +35,7 @@ namespace alnoTra
             MainForm form = new MainForm { islem = islem, sms = sms };
             form.tAdSoyad.Caption = "Hoşgeldiniz " + sms.Yetkili;
             form.ustKalanSMS.Caption = sms.KalanSms;
-            form.barStaticItem1.Caption = sms.ReklamIcerik;
+            form.barReklam.Caption = sms.ReklamIcerik;
             form.Lprogramismi.Text = Application.ProductName + " " + Application.ProductVersion;
             form.Lprogramyapimcisi.Text = sms.BayiFirma;
             form.Ladres.Text = sms.BayiAdres;

@@ -47,7 +47,7 @@ namespace alnoTra.Tests
 
                 o.Tikla("barSablonIslemleri");
                 liste.SelectedIndex = 1;
-                Assert.Equal(o.Al<System.Collections.Generic.List<string>>("sablonx")[1], icerik.Text);
+                Assert.Equal(o.Al<System.Collections.Generic.List<string>>("sablonIcerikleri")[1], icerik.Text);
                 o.Al<ToolStripItem>("Sablonteklismsicinkullan").PerformClick();
                 Assert.Same(o.Al<XtraTabPage>("tbTekNumarayaGonder"), o.Al<XtraTabControl>("tabControl").SelectedTabPage);
                 Assert.Equal(icerik.Text, o.Al<MemoEdit>("rtTEKmesaj").Text);
@@ -63,19 +63,19 @@ namespace alnoTra.Tests
                 o.Tikla("btCOKsablonkaydet");
                 o.Al<ToolStripComboBox>("sabln_combobox").SelectedIndex = 0;
                 o.Al<ToolStripItem>("şablonuKaydetToolStripMenuItem").PerformClick();
-                Assert.Equal("Üzerine yazılan metin", o.Al<System.Collections.Generic.List<string>>("sablonx")[0]);
+                Assert.Equal("Üzerine yazılan metin", o.Al<System.Collections.Generic.List<string>>("sablonIcerikleri")[0]);
 
                 liste.SelectedIndex = 2;
                 icerik.Text = "Düzenlenen metin";
                 o.Tikla("BTsablondegistir");
-                Assert.Equal("Düzenlenen metin", o.Al<System.Collections.Generic.List<string>>("sablonx")[2]);
+                Assert.Equal("Düzenlenen metin", o.Al<System.Collections.Generic.List<string>>("sablonIcerikleri")[2]);
                 liste.SelectedIndex = 2;
                 o.Tikla("BTsablonsil");
                 Assert.Equal(2, liste.Items.Count);
 
                 o.Tikla("btSablonlariIndir");
                 Assert.Equal(sunucudakiler, liste.Items.Cast<object>().Select(x => x.ToString()));
-                Assert.NotEqual("Üzerine yazılan metin", o.Al<System.Collections.Generic.List<string>>("sablonx")[0]);
+                Assert.NotEqual("Üzerine yazılan metin", o.Al<System.Collections.Generic.List<string>>("sablonIcerikleri")[0]);
             }
         }
     }
