@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Text;
 using System.Data;
 using System.Xml;
 using System.Windows.Forms;
@@ -75,7 +74,7 @@ namespace alnoTra
 
         public string KullaniciBilgi(string _kno, string _kulad, string _sifre)
         {
-            string hata;
+            string cevap;
             using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
             {
                 if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
@@ -84,27 +83,27 @@ namespace alnoTra
                 Kulad = _kulad;
                 Sifre = _sifre;
                 string data = string.Format("data=<kullanicibilgi><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></kullanicibilgi>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre));
-                hata = POST(urlKullaniciBilgi, data);
-                if (hata != "2" && !hata.StartsWith("HATA"))
+                cevap = POST(urlKullaniciBilgi, data);
+                if (cevap != "2" && !cevap.StartsWith("HATA"))
                 {
  
-                    var sparated = hata.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
-                    Kno = sparated[0].Split('=')[1].Trim();
-                    Bakiye = sparated[1].Split('=')[1].Trim();
-                    BirimFiyat = sparated[2].Split('=')[1].Trim();
-                    KalanSms = sparated[3].Split('=')[1].Trim();
-                    Yetkili = sparated[4].Split('=')[1].Trim().ToUpper();
-                    DosyaBilgisi = sparated[10].Split('=')[1].Trim();
-                    BayiKodu = sparated[11].Split('=')[1].Trim();
-                    BayiAdi = sparated[12].Split('=')[1].Trim();
-                    BayiFirma = sparated[14].Split('=')[1].Trim();
-                    BayiTel = sparated[16].Split('=')[1].Trim();
-                    BayiCep = sparated[17].Split('=')[1].Trim();
-                    BayiFaks = sparated[18].Split('=')[1].Trim();
-                    BayiAdres = sparated[15].Split('=')[1].Trim();
-                    BayiMail = sparated[19].Split('=')[1].Trim();
-                    BayiUrl = sparated[13].Split('=')[1].Trim();
-                    Properties.Settings.Default.url = "http://" + sparated[13].Split('=')[1].Trim() + "/images/logo.png";
+                    var alanlar = cevap.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
+                    Kno = alanlar[0].Split('=')[1].Trim();
+                    Bakiye = alanlar[1].Split('=')[1].Trim();
+                    BirimFiyat = alanlar[2].Split('=')[1].Trim();
+                    KalanSms = alanlar[3].Split('=')[1].Trim();
+                    Yetkili = alanlar[4].Split('=')[1].Trim().ToUpper();
+                    DosyaBilgisi = alanlar[10].Split('=')[1].Trim();
+                    BayiKodu = alanlar[11].Split('=')[1].Trim();
+                    BayiAdi = alanlar[12].Split('=')[1].Trim();
+                    BayiFirma = alanlar[14].Split('=')[1].Trim();
+                    BayiTel = alanlar[16].Split('=')[1].Trim();
+                    BayiCep = alanlar[17].Split('=')[1].Trim();
+                    BayiFaks = alanlar[18].Split('=')[1].Trim();
+                    BayiAdres = alanlar[15].Split('=')[1].Trim();
+                    BayiMail = alanlar[19].Split('=')[1].Trim();
+                    BayiUrl = alanlar[13].Split('=')[1].Trim();
+                    Properties.Settings.Default.url = "http://" + BayiUrl + "/images/logo.png";
                     Properties.Settings.Default.Save();
                     if (DosyaBilgisi.StartsWith("0"))
                         islem.BilgiGoster("Dosya bilginiz bulunmadığından programı tam etkin kullanamazsınız!\nDetaylı bilgi için:" + BayiTel);
@@ -113,7 +112,7 @@ namespace alnoTra
                 waitScreen.CloseWaitForm();
                 Application.DoEvents();
             }
-            return hata;
+            return cevap;
         }
         
         public void ClearVariables()
@@ -141,17 +140,16 @@ namespace alnoTra
             dg.DataSource = null;
             using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
             {
-                string hata = String.Empty;
                 if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
                 waitScreen.ShowWaitForm();
                 string data = string.Format("data=<smsrapor><kullanicino>{0}</kullanicino><kullaniciadi>{1}</kullaniciadi><sifre>{2}</sifre><tarihim>{3}</tarihim><tarihimson>{4}</tarihimson></smsrapor>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), tarih1, tarih2);
-                hata = POST(urlSMSRapor, data);
-                if (hata != "2")
+                string cevap = POST(urlSMSRapor, data);
+                if (cevap != "2")
                 {
                     try
                     {
                         DataSet ds = new DataSet();
-                        ds.ReadXml(GuvenliXmlOkuyucu(hata));
+                        ds.ReadXml(GuvenliXmlOkuyucu(cevap));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
                             dg.DataSource = ds.Tables[0];
@@ -166,7 +164,7 @@ namespace alnoTra
                     }
                     catch (Exception)
                     {
-                        islem.HataGoster(hata);
+                        islem.HataGoster(cevap);
                         dg.DataSource = null;
                     }
                 }
@@ -178,27 +176,26 @@ namespace alnoTra
             dg.DataSource = null;
             using (SplashScreenManager waitScreen = new SplashScreenManager(null, typeof(Loading), true, true))
             {
-                string hata = String.Empty;
                 if (waitScreen.IsSplashFormVisible) waitScreen.CloseWaitForm();
                 waitScreen.ShowWaitForm();
                 string data = string.Format("data=<smsrapor><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre></smsrapor>", Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre));
-                hata = POST(urlIleriSMSRapor, data);
-                if (hata != "2")
+                string cevap = POST(urlIleriSMSRapor, data);
+                if (cevap != "2")
                 {
                     try
                     {
                         DataSet ds = new DataSet();
-                        ds.ReadXml(GuvenliXmlOkuyucu(hata));
+                        ds.ReadXml(GuvenliXmlOkuyucu(cevap));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
                             dg.DataSource = ds.Tables[0];
                             gv.PopulateColumns();
-                            gv.Columns["adet"].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+                            gv.Columns["adet"].SummaryItem.SummaryType = SummaryItemType.Sum;
                         }
                     }
                     catch (Exception)
                     {
-                        islem.HataGoster(hata);
+                        islem.HataGoster(cevap);
                         dg.DataSource = null;
                     }
                 }
@@ -209,8 +206,8 @@ namespace alnoTra
         {
             string data = string.Format("data=<sms><kno>{0}</kno><kulad>{1}</kulad><sifre>{2}</sifre><ozelkod>{3}</ozelkod></sms>",
                Kno, islem.KodaCevir(Kulad), islem.KodaCevir(Sifre), _grupno);
-            string hata = POST(urlSmsIptalEt, data);
-            if (hata.StartsWith("1"))
+            string cevap = POST(urlSmsIptalEt, data);
+            if (cevap.StartsWith("1"))
             {
                 islem.BilgiGoster("İptal Edildi.");
                 success = true;
@@ -223,12 +220,12 @@ namespace alnoTra
         }
         public void AyarCEK()
         {
-            StringBuilder sb = new StringBuilder(POST("http://updates.example/smspro/ayarcek.php", ""));
-            if (sb.ToString() == "2") return;
+            string ayarlar = POST("http://updates.example/smspro/ayarcek.php", "");
+            if (ayarlar == "2") return;
 
             using (DataSet ds = new DataSet())
             {
-                ds.ReadXml(GuvenliXmlOkuyucu(sb.ToString()));
+                ds.ReadXml(GuvenliXmlOkuyucu(ayarlar));
 
                 if (ds.Tables.Count > 0)
                 {
