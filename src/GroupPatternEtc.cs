@@ -56,46 +56,43 @@ namespace alnoTra
                 sp.ShowWaitForm();
                 try
                 {
-                    using (var dt = new DataSet())
+                    using (var gruplar = new DataSet())
                     {
                         string veri = islem.GetVeri(String.Format(urlGrupIndir, Kno, Uri.EscapeDataString(Kulad), Uri.EscapeDataString(Sifre)));
-                        dt.ReadXml(new StringReader(veri));
-                        if (dt.Tables.Count > 0)
-
+                        gruplar.ReadXml(new StringReader(veri));
+                        if (gruplar.Tables.Count > 0)
                         {
-                            int i;
-                            for (i = 0; i < gv.DataRowCount; i++)
+                            for (int i = 0; i < gv.DataRowCount; i++)
                             {
                                 gv.DeleteRow(i);
                             }
                             dg.DataSource = null;
-                            var dt1 = new DataTable();
-                            dt1.Columns.Add("Grup Adı", typeof (string));
-                            dt1.Columns.Add("Kişi Sayısı", typeof (string));
-                            int s = 0;
+                            var tablo = new DataTable();
+                            tablo.Columns.Add("Grup Adı", typeof (string));
+                            tablo.Columns.Add("Kişi Sayısı", typeof (string));
+                            int eklenen = 0;
                             TumRehber =
                                 islem.select_sorgusu(
                                     "Select (ad + ' ' + soyad) AS adsoyad,numara,id,ad,soyad,aciklama,kullanicino,grupadi from gruplar " +
                                     " where kullanicino='" + SqlDeger(Kno) + "'");
-                            foreach (DataRow drRow in dt.Tables[0].Rows)
+                            foreach (DataRow drRow in gruplar.Tables[0].Rows)
                             {
-                                dt1.Rows.Add(drRow["grupadi"].ToString(), drRow["sayi"].ToString());
-                                var Gruptx = drRow["grupadi"].ToString();
-                                using (var ds = new DataSet())
+                                tablo.Rows.Add(drRow["grupadi"].ToString(), drRow["sayi"].ToString());
+                                var grupadi = drRow["grupadi"].ToString();
+                                using (var rehber = new DataSet())
                                 {
-                                    string veri1 = islem.GetVeri(String.Format(urlRehberIndir, Kno, Uri.EscapeDataString(Kulad),
+                                    string rehberVeri = islem.GetVeri(String.Format(urlRehberIndir, Kno, Uri.EscapeDataString(Kulad),
                                         Uri.EscapeDataString(Sifre), drRow["id"]));
-                                    ds.ReadXml(new StringReader(veri1));
-                                    if (ds.Tables.Count > 0)
-
+                                    rehber.ReadXml(new StringReader(rehberVeri));
+                                    if (rehber.Tables.Count > 0)
                                     {
                                         foreach (
                                             DataRow dr1 in
-                                                ds.Tables[0].Rows.Cast<DataRow>().Where(
+                                                rehber.Tables[0].Rows.Cast<DataRow>().Where(
                                                     dr1 =>
                                                         !TumRehber.Select("numara='" + SqlDeger(dr1["numara"]) +
                                                                           "' and grupadi='" +
-                                                                          SqlDeger(Gruptx) + "' and kullanicino='" + SqlDeger(Kno) +
+                                                                          SqlDeger(grupadi) + "' and kullanicino='" + SqlDeger(Kno) +
                                                                           "'").Any()))
                                         {
                                             islem.insert_update(
@@ -108,14 +105,14 @@ namespace alnoTra
                                                 SqlDeger(dr1["evlilik"]) + "','" +
                                                 SqlDeger(dr1["dsms"]) + "','" + SqlDeger(dr1["esms"]) +
                                                 "','" + SqlDeger(Kno) + "')");
-                                            s++;
-                                            sp.SetWaitFormDescription(s.ToString());
+                                            eklenen++;
+                                            sp.SetWaitFormDescription(eklenen.ToString());
                                         }
                                     }
                                 }
                             }
-                            dt1.AcceptChanges();
-                            dg.DataSource = dt1;
+                            tablo.AcceptChanges();
+                            dg.DataSource = tablo;
                             gv.PopulateColumns();
                             gv.FocusedRowHandle = GridControl.InvalidRowHandle;
                         }
@@ -143,23 +140,22 @@ namespace alnoTra
                             " where kullanicino='" + SqlDeger(Kno) + "'");
                     tekrehber.EditValue = null;
                     grupsms.Properties.Items.Clear();
-                    int i;
-                    for (i = 0; i < gv.DataRowCount; i++)
+                    for (int i = 0; i < gv.DataRowCount; i++)
                     {
                         gv.DeleteRow(i);
                     }
                     dg.DataSource = null;
-                    var dt1 = new DataTable();
-                    dt1.Columns.Add("Grup Adı", typeof (string));
-                    dt1.Columns.Add("Kişi Sayısı", typeof (string));
+                    var tablo = new DataTable();
+                    tablo.Columns.Add("Grup Adı", typeof (string));
+                    tablo.Columns.Add("Kişi Sayısı", typeof (string));
                     grupsms.Properties.Items.Add("-Tüm Gruplarım-");
                     foreach (DataRow drRow in dt.Rows)
                     {
-                        dt1.Rows.Add(drRow["grupadi"].ToString(), drRow["Sayisi"].ToString());
+                        tablo.Rows.Add(drRow["grupadi"].ToString(), drRow["Sayisi"].ToString());
                         grupsms.Properties.Items.Add(drRow["grupadi"].ToString());
                     }
-                    dt1.AcceptChanges();
-                    dg.DataSource = dt1;
+                    tablo.AcceptChanges();
+                    dg.DataSource = tablo;
                     gv.PopulateColumns();
                     gv.FocusedRowHandle = GridControl.InvalidRowHandle;
                     if (TumRehber.Rows.Count > 0)
@@ -232,13 +228,12 @@ namespace alnoTra
                     if (durum != "2")
                         try
                         {
-                            var tr1 = new StringReader(durum);
-                            var sss = new DataSet();
-                            sss.ReadXml(tr1);
-                            if (sss.Tables.Count > 0 && sss.Tables[0].Rows.Count > 0)
+                            var liste = new DataSet();
+                            liste.ReadXml(new StringReader(durum));
+                            if (liste.Tables.Count > 0 && liste.Tables[0].Rows.Count > 0)
                             {
                                 islem.insert_update("Delete * from orjinator where kullanicino='" + SqlDeger(Kno) + "'");
-                                foreach (DataRow row in sss.Tables[0].Rows)
+                                foreach (DataRow row in liste.Tables[0].Rows)
                                 {
                                     islem.insert_update("insert into [orjinator](Orginator,Aciklama,Durum,kullanicino) values  ('" +
                                                         SqlDeger(row["ad"]) + "','" + SqlDeger(row["aciklama"]) +
@@ -313,13 +308,12 @@ namespace alnoTra
                     {
                         try
                         {
-                            var tr1 = new StringReader(durum);
-                            var sss = new DataSet();
-                            sss.ReadXml(tr1);
-                            if (sss.Tables[0].Rows.Count > 0)
+                            var liste = new DataSet();
+                            liste.ReadXml(new StringReader(durum));
+                            if (liste.Tables[0].Rows.Count > 0)
                             {
                                 islem.insert_update("Delete * from sablonlar where kullanicino='" + SqlDeger(Kno) + "'");
-                                foreach (DataRow row in sss.Tables[0].Rows)
+                                foreach (DataRow row in liste.Tables[0].Rows)
                                 {
                                     islem.insert_update("insert into [sablonlar](sablonismi,sablon,orjinator,kullanicino) values  ('" +
                                                         SqlDeger(row["sablonadi"]) + "','" + SqlDeger(row["mesaj"]) +
@@ -385,9 +379,8 @@ namespace alnoTra
                 sp.ShowWaitForm();
                 try
                 {
-                    byte[] bytes = null;
                     String strPost = string.Format("data={0}:,:{1}:,:{2}", Kno, Uri.EscapeDataString(Kulad), Uri.EscapeDataString(Sifre));
-                    bytes = Encoding.UTF8.GetBytes(strPost);
+                    byte[] bytes = Encoding.UTF8.GetBytes(strPost);
                     string contentType = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine;
                     switch (_islem)
                     {
