@@ -59,12 +59,10 @@ namespace alnoTra
                         try
                         {
                             string[] satirlar = rtCOKnumaralar.Text.Split("\r\n".ToArray(), StringSplitOptions.RemoveEmptyEntries);
-                            var result = satirlar.Distinct();
                             rtCOKnumaralar.Text = "";
                             string sonuc;
-                            string[] strArrays = result as string[] ?? result.ToArray();
                             smsadeti = 0;
-                            foreach (var item in strArrays)
+                            foreach (var item in satirlar.Distinct())
                             {
                                 if (islem.numaravalidmi(item, out sonuc))
                                 {
@@ -89,16 +87,15 @@ namespace alnoTra
                     sms.Gonderen = cbCOKorginator.Text;
                     sms.Tur = (cbCOKturkce.Checked ? "Turkce" : "Normal");
                     sms.Zaman = (cbCOKileritarih.Checked ? dtpCOKtarih.Text : "Hemen");
-                    var numaraasim = cbCOKzamanasim.Text;
-                    var gsaat = Convert.ToInt16(numaraasim.Split(' ')[0]);
+                    var gsaat = Convert.ToInt16(cbCOKzamanasim.Text.Split(' ')[0]);
                     sms.Zamanasimi = (cbCOKileritarih.Checked ? Convert.ToDateTime(dtpCOKtarih.Text).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss"));
                     string mesaj = "";
                     mesaj += "Numara Adeti : '" + smsadeti + "'\n\n";
                     mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
                     mesaj += "Mesaj : " + rtCOKmesaj.Text + "\n\n";
-                    var temp = LCOKsmsadeti.Text.Split('-')[0].Trim();
-                    temp = temp.Split(':')[1].Trim();
-                    mesaj += "Mesaj Boyu : '" + LCOKsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * smsadeti) + " SMS'\n\n";
+                    var boy = LCOKsmsadeti.Text.Split('-')[0].Trim();
+                    boy = boy.Split(':')[1].Trim();
+                    mesaj += "Mesaj Boyu : '" + LCOKsmsadeti.Text + " & Toplam " + (Convert.ToInt32(boy) * smsadeti) + " SMS'\n\n";
                     mesaj += "Gönderim Şekli : 'Çok Numaraya SMS - " + sms.Tur + "'\n\n";
                     mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
                     mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
@@ -265,8 +262,7 @@ namespace alnoTra
                         sms.Gonderen = cbESMSorginator.Text;
                         sms.Tur = (cbESMSturkce.Checked ? "Turkce" : "Normal");
                         sms.Zaman = (cbESMSileritarih.Checked ? dtpESMStarih.Text : "Hemen");
-                        var numaraasim = cbESMSzamanasim.Text;
-                        var gsaat = Convert.ToInt16(numaraasim.Split(' ')[0]);
+                        var gsaat = Convert.ToInt16(cbESMSzamanasim.Text.Split(' ')[0]);
                         sms.Zamanasimi = (cbESMSileritarih.Checked ? Convert.ToDateTime(dtpESMStarih.Text).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss"));
 
                         rtESMSmesaj.Text = islem.MesajDuzelt(rtESMSmesaj.Text);
@@ -275,9 +271,9 @@ namespace alnoTra
                         mesaj += "Numara Adeti : '" + gridViewExcelSms.RowCount + "'\n\n";
                         mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
                         mesaj += "Mesaj : " + rtESMSmesaj.Text + "\n\n";
-                        var temp = LESMSsmsadeti.Text.Split('-')[0].Trim();
-                        temp = temp.Split(':')[1].Trim();
-                        mesaj += "Mesaj Boyu : '" + LESMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * gridViewExcelSms.RowCount) + " SMS'\n\n";
+                        var boy = LESMSsmsadeti.Text.Split('-')[0].Trim();
+                        boy = boy.Split(':')[1].Trim();
+                        mesaj += "Mesaj Boyu : '" + LESMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(boy) * gridViewExcelSms.RowCount) + " SMS'\n\n";
                         mesaj += "Gönderim Şekli : 'Excelden SMS - " + sms.Tur + "'\n\n";
                         mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
                         mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
@@ -293,39 +289,36 @@ namespace alnoTra
                                 splashScreenManager.ShowWaitForm();
                                 try
                                 {
-                                    string mesaj03 = islem.KodaCevir(rtESMSmesaj.Text);
-                                    string cbeskcellvalue = cbESMSnumarasutunu.Text;
+                                    string numarasutunu = cbESMSnumarasutunu.Text;
                                     int numaraadeti = 0;
                                     if (bilgivarmi)
                                     {
                                         string gelensonuc = "";
                                         string sonuc_ = string.Empty;
-                                        StringBuilder stb = new StringBuilder();
+                                        StringBuilder telmesajlar = new StringBuilder();
                                         for (int i2 = 0; i2 < gridViewExcelSms.DataRowCount; i2++)
                                         {
-                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, cbeskcellvalue).ToString(), out sonuc_))
+                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, numarasutunu).ToString(), out sonuc_))
                                             {
-                                                StringBuilder stringbuoz = new StringBuilder(rtESMSmesaj.Text);
+                                                StringBuilder kisiselmesaj = new StringBuilder(rtESMSmesaj.Text);
                                                 foreach (string item in cbESMSnumarasutunu.Properties.Items)
                                                 {
-                                                    stringbuoz.Replace("[" + item + "]", gridViewExcelSms.GetRowCellValue(i2, item).ToString());
+                                                    kisiselmesaj.Replace("[" + item + "]", gridViewExcelSms.GetRowCellValue(i2, item).ToString());
                                                 }
-                                                stb.Append("<telmesaj><tel>" + sonuc_ + "</tel><mesaj>" + islem.KodaCevir(islem.MesajDuzelt(stringbuoz.ToString())) + "</mesaj></telmesaj>");
+                                                telmesajlar.Append("<telmesaj><tel>" + sonuc_ + "</tel><mesaj>" + islem.KodaCevir(islem.MesajDuzelt(kisiselmesaj.ToString())) + "</mesaj></telmesaj>");
                                                 numaraadeti++;
                                             }
                                             if (numaraadeti % 10000 == 0 && numaraadeti > 0)
                                             {
-                                                string tempesmssonuc = sms.GonderNN(stb.ToString());
-                                                stb.Clear();
-                                                gelensonuc = gelensonuc + "|" + tempesmssonuc;
+                                                gelensonuc = gelensonuc + "|" + sms.GonderNN(telmesajlar.ToString());
+                                                telmesajlar.Clear();
                                                 numaraadeti = 0;
                                             }
                                         }
-                                        if (stb.Length > 0)
+                                        if (telmesajlar.Length > 0)
                                         {
-                                            string tempesmssonuc = sms.GonderNN(stb.ToString());
-                                            stb.Clear();
-                                            gelensonuc = gelensonuc + "|" + tempesmssonuc;
+                                            gelensonuc = gelensonuc + "|" + sms.GonderNN(telmesajlar.ToString());
+                                            telmesajlar.Clear();
                                         }
                                         if (gelensonuc.Length > 0)
                                         {
@@ -339,7 +332,7 @@ namespace alnoTra
                                         StringBuilder gonderimnum = new StringBuilder();
                                         for (int i2 = 0; i2 < gridViewExcelSms.DataRowCount; i2++)
                                         {
-                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, cbeskcellvalue).ToString(), out sonuc_))
+                                            if (islem.numaravalidmi(gridViewExcelSms.GetRowCellValue(i2, numarasutunu).ToString(), out sonuc_))
                                             {
                                                 gonderimnum.Append(sonuc_ + ",");
                                                 numaraadeti++;
@@ -347,7 +340,7 @@ namespace alnoTra
                                         }
                                         if (numaraadeti > 0)
                                         {
-                                            sms.Mesaj = mesaj03;
+                                            sms.Mesaj = islem.KodaCevir(rtESMSmesaj.Text);
                                             CevapCozumle(sms.Gonder1N(gonderimnum.ToString()));
                                             barExceldenGonder.PerformClick();
                                         }
@@ -489,11 +482,10 @@ namespace alnoTra
                 if (splashScreenManager.IsSplashFormVisible)
                     splashScreenManager.CloseWaitForm();
                 splashScreenManager.ShowWaitForm();
-                var selections1 = GetSelectedValues(gridGrupDetay, "ids");
-                string List = String.Join(",", selections1);
-                if (List.Length > 0)
+                string idler = String.Join(",", GetSelectedValues(gridGrupDetay, "ids"));
+                if (idler.Length > 0)
                 {
-                    string query = "Delete from gruplar where ids in (" + List + ")";
+                    string query = "Delete from gruplar where ids in (" + idler + ")";
                     GrupVTIslemleri("delete", gridGrupDetay.SelectedRowsCount.ToString(), query);
                 }
                 splashScreenManager.CloseWaitForm();
@@ -536,11 +528,10 @@ namespace alnoTra
                     if (splashScreenManager.IsSplashFormVisible)
                         splashScreenManager.CloseWaitForm();
                     splashScreenManager.ShowWaitForm();
-                    var selections1 = GetSelectedValues(gridGrupDetay, "ids");
-                    string List = String.Join(",", selections1);
-                    if (List.Length > 0)
+                    string idler = String.Join(",", GetSelectedValues(gridGrupDetay, "ids"));
+                    if (idler.Length > 0)
                     {
-                        string query = "Update gruplar set grupadi='" + CBsecilenleriaktar.Text.Replace("'", "''") + "' where ids in (" + List + ")";
+                        string query = "Update gruplar set grupadi='" + CBsecilenleriaktar.Text.Replace("'", "''") + "' where ids in (" + idler + ")";
                         GrupVTIslemleri("update", gridGrupDetay.SelectedRowsCount.ToString(), query);
                     }
                     splashScreenManager.CloseWaitForm();
@@ -665,9 +656,9 @@ namespace alnoTra
                 mesaj += "Numara Adeti : '" + kisiadeti + "'\n\n";
                 mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
                 mesaj += "Mesaj : " + rtGSMSmesaj.Text + "\n\n";
-                var temp = LGSMSsmsadeti.Text.Split('-')[0].Trim();
-                temp = temp.Split(':')[1].Trim();
-                mesaj += "Mesaj Boyu : '" + LGSMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(temp) * kisiadeti) + " SMS'\n\n";
+                var boy = LGSMSsmsadeti.Text.Split('-')[0].Trim();
+                boy = boy.Split(':')[1].Trim();
+                mesaj += "Mesaj Boyu : '" + LGSMSsmsadeti.Text + " & Toplam " + (Convert.ToInt32(boy) * kisiadeti) + " SMS'\n\n";
                 mesaj += "Gönderim Şekli : 'Gruba SMS - " + sms.Tur + "'\n\n";
                 mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
                 mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
