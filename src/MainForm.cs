@@ -12,8 +12,6 @@ using DevExpress.XtraTab;
 using DevExpress.LookAndFeel;
 using Microsoft.VisualBasic;
 using DevExpress.Skins;
-using System.Data.SqlClient;
-using System.Security.Cryptography;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using System.Threading;
@@ -316,11 +314,7 @@ namespace alnoTra
         {
             ComboBox cmb = sender as ComboBox;
             if (cmb != null)
-            {
-                    string selectedValue = cmb.Text;
-                    UserLookAndFeel.Default.SkinName = selectedValue;
-
-            }
+                UserLookAndFeel.Default.SkinName = cmb.Text;
         }
 
         #region Ödeme islemleri
@@ -406,17 +400,17 @@ namespace alnoTra
                 int zaman = Convert.ToInt16(cbTEKzamanasim.Text.Split(' ')[0]);
                 sms.Zamanasimi = (cbTEKileritarih.Checked) ? Convert.ToDateTime(dtpTEKtarih.Text).AddHours(zaman).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(zaman).ToString("yyyy-MM-dd HH:mm:ss");
 
-                var gosteroperator = "";
-                gosteroperator = gosteroperator + "Numara : '" + numara + "'\n\n";
-                gosteroperator = gosteroperator + "Gönderen Adı : '" + cbTEKorginator.Text + "'\n\n";
-                gosteroperator = gosteroperator + "Mesaj : " + rtTEKmesaj.Text + "\n\n";
-                gosteroperator = gosteroperator + "Mesaj Boyu : '" + LTEKsmsadeti.Text + "'\n\n";
-                gosteroperator = gosteroperator + "Gönderim Şekli : 'Tek Numaraya SMS - " + sms.Tur + "'\n\n";
-                gosteroperator = gosteroperator + "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
-                gosteroperator = gosteroperator + "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
-                gosteroperator = gosteroperator + "SMS Gönderimi Başlasın mı?";
+                string mesaj = "";
+                mesaj += "Numara : '" + numara + "'\n\n";
+                mesaj += "Gönderen Adı : '" + cbTEKorginator.Text + "'\n\n";
+                mesaj += "Mesaj : " + rtTEKmesaj.Text + "\n\n";
+                mesaj += "Mesaj Boyu : '" + LTEKsmsadeti.Text + "'\n\n";
+                mesaj += "Gönderim Şekli : 'Tek Numaraya SMS - " + sms.Tur + "'\n\n";
+                mesaj += "Gönderim Başlangıç : '" + sms.Zaman + "'\n\n";
+                mesaj += "Gönderim Bitiş : '" + sms.Zamanasimi + "'\n\n";
+                mesaj += "SMS Gönderimi Başlasın mı?";
 
-                if (islem.SoruSor(gosteroperator))
+                if (islem.SoruSor(mesaj))
                 {
                     sms.Zaman = sms.Zaman.Replace("Hemen", "");
                     sms.Mesaj = islem.KodaCevir(rtTEKmesaj.Text);
