@@ -35,21 +35,21 @@ namespace alnoTra
                 hataver.ClearErrors();
                 if (string.IsNullOrEmpty(rtCOKmesaj.Text))
                 {
-                    hataver.SetError(rtCOKmesaj, "Mesajınız boş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    hataver.SetError(rtCOKmesaj, "Mesajınız boş!", ErrorType.Critical);
                 }
                 else if (rtCOKnumaralar.Lines.Count() < 2 || rtCOKnumaralar.Text.Length < 20)
                 {
-                    hataver.SetError(rtCOKnumaralar, "Alt alta en az 2 kişiye göndermeniz gerekiyor!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    hataver.SetError(rtCOKnumaralar, "Alt alta en az 2 kişiye göndermeniz gerekiyor!", ErrorType.Critical);
                 }
                 else if (cbCOKorginator.SelectedIndex < 0)
                 {
-                    hataver.SetError(cbCOKorginator, "Orjinatör Seçiniz!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                    hataver.SetError(cbCOKorginator, "Orjinatör Seçiniz!", ErrorType.Critical);
                 }
                 else
                 {
                     int smsadeti = 0;
                     rtCOKmesaj.Text = islem.MesajDuzelt(rtCOKmesaj.Text);
-                    rtCOKmesaj_TextChanged(e, e);
+                    rtCOKmesaj_TextChanged(sender, e);
                     StringBuilder numaralar = new StringBuilder();
                     using (SplashScreenManager splashScreenManager = new SplashScreenManager(null, typeof(Loading), true, true))
                     {
@@ -72,7 +72,7 @@ namespace alnoTra
                             }
                             if (smsadeti < 1)
                             {
-                                hataver.SetError(rtCOKnumaralar, "Cep Telefonu formatı yanlış!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                                hataver.SetError(rtCOKnumaralar, "Cep Telefonu formatı yanlış!", ErrorType.Critical);
                                 return;
                             }
                             rtCOKnumaralar.Text = numaralar.ToString().Replace(",","\n");
@@ -246,15 +246,15 @@ namespace alnoTra
                     hataver.ClearErrors();
                     if (string.IsNullOrEmpty(rtESMSmesaj.Text))
                     {
-                        hataver.SetError(rtESMSmesaj, "Mesajınız boş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                        hataver.SetError(rtESMSmesaj, "Mesajınız boş!", ErrorType.Critical);
                     }
                     else if (cbESMSnumarasutunu.SelectedIndex < 0)
                     {
-                        hataver.SetError(cbESMSnumarasutunu, "Numara sütunu seçilmemiş!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                        hataver.SetError(cbESMSnumarasutunu, "Numara sütunu seçilmemiş!", ErrorType.Critical);
                     }
                     else if (cbESMSorginator.SelectedIndex < 0)
                     {
-                        hataver.SetError(cbESMSorginator, "Orjinatör Seçiniz!", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+                        hataver.SetError(cbESMSorginator, "Orjinatör Seçiniz!", ErrorType.Critical);
                     }
                     else
                     {
@@ -266,7 +266,7 @@ namespace alnoTra
                         sms.Zamanasimi = (cbESMSileritarih.Checked ? Convert.ToDateTime(dtpESMStarih.Text).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss") : DateTime.Now.AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss"));
 
                         rtESMSmesaj.Text = islem.MesajDuzelt(rtESMSmesaj.Text);
-                        rtESMSmesaj_TextChanged(e, e);
+                        rtESMSmesaj_TextChanged(sender, e);
                         string mesaj = "";
                         mesaj += "Numara Adeti : '" + gridViewExcelSms.RowCount + "'\n\n";
                         mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";
@@ -651,7 +651,7 @@ namespace alnoTra
                 var gsaat = Convert.ToInt16(cbGSMSzamanasim.Text.Split(' ')[0]);
                 sms.Zamanasimi = (cbGSMSileritarih.Checked ? Convert.ToDateTime(dtpGSMStarih.Text) : DateTime.Now).AddHours(gsaat).ToString("yyyy-MM-dd HH:mm:ss");
                 rtGSMSmesaj.Text = islem.MesajDuzelt(rtGSMSmesaj.Text);
-                rtGSMSmesaj_TextChanged(e, e);
+                rtGSMSmesaj_TextChanged(sender, e);
                 string mesaj = "";
                 mesaj += "Numara Adeti : '" + kisiadeti + "'\n\n";
                 mesaj += "Gönderen Adı : '" + sms.Gonderen + "'\n\n";

@@ -392,7 +392,7 @@ namespace alnoTra
                 sms.ClearVariables();
 
                 rtTEKmesaj.Text = islem.MesajDuzelt(rtTEKmesaj.Text);
-                rtTEKmesaj_TextChanged(e, e);
+                rtTEKmesaj_TextChanged(sender, e);
 
                 sms.Gonderen = cbTEKorginator.Text;
                 sms.Tur = (cbTEKturkce.Checked) ? "Turkce" : "Normal";
