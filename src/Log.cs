@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using System.Text;
 
 namespace alnoTra
 {
@@ -12,16 +11,15 @@ namespace alnoTra
         {
             if (!File.Exists(localpath + "\\log.txt"))
                 return;
-            StringBuilder sb = new StringBuilder();
+            string logbackup;
             using (StreamReader sr = new StreamReader(localpath + "\\log.txt"))
             {
-                string logbackup = sr.ReadToEnd();
-                sb.Append(logbackup);
+                logbackup = sr.ReadToEnd();
             }
             File.Delete(localpath + "\\log.txt");
             using (StreamWriter w = File.AppendText(localpath + "\\log1.txt"))
             {
-                LogWrite(sb.ToString(), w);
+                LogWrite(logbackup, w);
                 w.Close();
             }
         }
